@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;

@@ -47,12 +47,24 @@ namespace ELVOLIN
         // Quasi97 is not supporting namespaces (dll based), identifier is the assy name
         public static string AssyName = "ELVOLIN";
 
+        // the licence key is not part of the source
+        private const string LicenseKey = "";
+
         /// <summary>
         /// Default public method that would fire off first
         /// </summary>
         public static void Main()
         {
-
+            GetAppDataPath();
+            InitVividArray();
+            qst = new Quasi97.Application();
+            QSplitHDW = new clsHardware();
+            RIAHDW = new clsRIA2010();
+            FSBPresent = QSplitHDW is object;
+            RIAPresent = RIAHDW is object;
+            string key = LicenseKey;
+            LicenseProblemAbort = !SYSLICEN.GetListOfValidSN(ref AssyName, ref key);
+            GLSATest = new clsLSAT() { _TestID = LSAT_Special };
         }
 
         public static void GShowForm<T>(ref T gf) where T : System.Windows.Forms.Form

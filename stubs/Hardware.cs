@@ -1,0 +1,39 @@
+// Stand-ins for the tester's hardware libraries: QPSSplitLib (field/angle supply clsHardware, RIA inductance
+// meter clsRIA2010) and the namespace ISI2010Lib that the plug-in imports. Plain devices: they keep what is set.
+namespace QPSSplitLib
+{
+    public class clsHardware
+    {
+        private float field, angle;
+
+        public double MinAngle => -180.0;
+        public double MaxAngle => 180.0;
+
+        public void SetField(ref float field) { this.field = field; }
+        public float GetField() => field;
+        public void SetFieldAngle(ref float angle, ref float amplitude) { this.angle = angle; field = amplitude; }
+        public void GetFieldAngle(ref float angle, ref float amplitude) { angle = this.angle; amplitude = field; }
+    }
+
+    public class clsRIA2010
+    {
+        public float WriteCurrent { get; set; }
+        public string QSTSerialNumber => "RIA2010-0001";
+        public float MinBias() => -100f;
+        public float MaxBias() => 100f;
+
+        /// <summary>No head is attached to the stand-in: every reading is 0.</summary>
+        public void Measure(ref short averages, ref float[] results)
+        {
+            for (int i = 0; i < results.Length; i++) results[i] = 0f;
+        }
+
+        public double CorFrequency(ref double f) => f;
+    }
+}
+
+namespace ISI2010Lib
+{
+    /// <summary>Only makes the namespace exist for the plug-in's `using ISI2010Lib;`.</summary>
+    internal static class NamespacePlaceholder { }
+}
