@@ -231,3 +231,9 @@ namespace Gigasoft.ProEssentials.Enums
     public enum AllowZooming { HorzAndVert }
     public enum CursorPromptStyle { XYValues }
 }
+
+namespace Gigasoft.ProEssentials.EventArg
+{
+    /// <summary>Only makes the namespace exist for the plug-in's `using Gigasoft.ProEssentials.EventArg;`.</summary>
+    internal static class NamespacePlaceholder { }
+}

@@ -1,5 +1,6 @@
 // Stand-ins for the tester's hardware libraries: QPSSplitLib (field/angle supply clsHardware, RIA inductance
-// meter clsRIA2010) and the namespace ISI2010Lib that the plug-in imports. Plain devices: they keep what is set.
+// meter clsRIA2010), the HDWLib enums and the namespaces of ISI2010Lib that the plug-in imports.
+// Plain devices: they keep what is set.
 namespace QPSSplitLib
 {
     public class clsHardware
@@ -36,4 +37,26 @@ namespace ISI2010Lib
 {
     /// <summary>Only makes the namespace exist for the plug-in's `using ISI2010Lib;`.</summary>
     internal static class NamespacePlaceholder { }
+}
+
+namespace ISI2010Lib.PointProcessor
+{
+    /// <summary>Only makes the namespace exist for the plug-in's `using ISI2010Lib.PointProcessor;`.</summary>
+    internal static class NamespacePlaceholder { }
+}
+
+namespace HDWLib
+{
+    /// <summary>Stages of a stress sequence, as the tests pass them to clsStress.RunStress.</summary>
+    public enum STRESSACTION : short
+    {
+        PreConditionStressOnly = 1,
+        PostConditionFieldOnOnly = 2,
+        NoChange = 3
+    }
+
+    public enum LINETYPES
+    {
+        PointAndLines = 9
+    }
 }

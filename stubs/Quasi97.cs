@@ -18,6 +18,7 @@ namespace Quasi97
     {
         private static readonly QuasiCls quasiParameters = new QuasiCls();
         private static readonly clsNormalization normalization = new clsNormalization();
+        private static readonly clsQSTHardware qstHardware = new clsQSTHardware();
         private static readonly clsHardwareParams hardware = new clsHardwareParams();
         private static readonly clsOptionsParameters optionsParameters = new clsOptionsParameters();
         private static readonly clsSystemParameters systemParameters = new clsSystemParameters();
@@ -33,6 +34,7 @@ namespace Quasi97
 
         public QuasiCls QuasiParameters => quasiParameters;
         public clsNormalization Normalization => normalization;
+        public clsQSTHardware QSTHardware => qstHardware;
         public clsHardwareParams Hardware => hardware;
         public clsOptionsParameters OptionsParameters => optionsParameters;
         public clsSystemParameters SystemParameters => systemParameters;
@@ -54,6 +56,17 @@ namespace Quasi97
         }
     }
 
+    /// <summary>The host's own field supply.</summary>
+    public class clsQSTHardware
+    {
+        private float field;
+        public float MinField => -5000f;
+        public float MaxField => 5000f;
+        public short FieldChannel => 0;
+        public void SetField(short channel, float value) { field = value; }
+        public float GetField(short channel) => field;
+    }
+
     public class QuasiCls
     {
         public object CurInfo;
@@ -67,6 +80,7 @@ namespace Quasi97
     {
         public void InitTest(ref string testId, ref short setup) { }
         public void GetAdaptParam(ref string testId, ref short setup, ref string name, ref object value) { }
+        public void AddResultforRecordNET(ref string testId, ref short setup, ref string name, ref ResultNet result) { }
         public void RegisterDependentParams(ref string testId, ref short setup, string key, ref string defaultValue, ref string variableName, ref bool adaptEnabled, ref string units, ref string description) { }
     }
 
@@ -150,6 +164,7 @@ namespace Quasi97
         private readonly Stopwatch watch = Stopwatch.StartNew();
         public void Reset() { watch.Restart(); }
         public float ElapsedTimems() => (float)watch.Elapsed.TotalMilliseconds;
+        public void Wait(float ms) { System.Threading.Thread.Sleep((int)ms); }
     }
 
     /// <summary>A test's stress sequence; the stand-in has one item that the editor switches on or off.</summary>
@@ -193,6 +208,7 @@ namespace Quasi97
         public string Key => TestIDandSetup;
         public string TestIDandSetup => TestID + " " + Setup;
 
+        public virtual int Cycles { get; set; }
         public abstract string TestID { get; }
         public abstract bool TestNotAvailable { get; }
         public abstract short ContainsGraph { get; }

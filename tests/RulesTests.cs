@@ -83,6 +83,23 @@ namespace ELVOLIN.Tests
         }
 
         [Fact]
+        public void CriticalMarkersRegisterOneResultNameForEachNumericMarker()
+        {
+            using (new TestHost())
+            {
+                var lsatf = new clsLSATF { CriticalMarkers = "50%;x;1200" };
+                Assert.Contains(new Quasi97.ResultName("Critical Field 1"), lsatf.colResultNames);
+                Assert.DoesNotContain(new Quasi97.ResultName("Critical Field 2"), lsatf.colResultNames);
+                Assert.Contains(new Quasi97.ResultName("Critical Field 3"), lsatf.colResultNames);
+                var lsati = new clsLSATI { CriticalMarkers = "20" };
+                Assert.Contains(new Quasi97.ResultName("Critical Value [1]"), lsati.colResultNames);
+                var yat = new clsYAT { CriticalMarkers = "30;30" };
+                Assert.Contains(new Quasi97.ResultName("Critical Field Pos 2"), yat.colResultNames);
+                Assert.Contains(new Quasi97.ResultName("Critical Field Neg 2"), yat.colResultNames);
+            }
+        }
+
+        [Fact]
         public void LicenceFileWithoutAMatchingLineIsRefused()
         {
             using (new TestHost())

@@ -935,6 +935,7 @@ namespace ELVOLIN
                 txtFieldDiscrete.Text = ownertest.FieldDiscreteString;
                 txtCriticalField.Text = ownertest.CriticalMarkers;
                 txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
+                txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
                 chkRescale.Checked = (ownertest.ScaleOption != 0);
                 cmbGraph.SelectedIndex = (int)ownertest.GraphDomain;
                 txtAngle.Enabled = !(modMain.gNormalNotEditMode & !modMain.FSBPresent);

@@ -1,0 +1,161 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Gigasoft.ProEssentials.Enums;
+using Quasi97;
+using Xunit;
+
+namespace ELVOLIN.Tests
+{
+    /// <summary>The jobs that every test form shares, run for each test through the example host.</summary>
+    public class FormTests
+    {
+        // TestID | the boxes on a new database | edits that persist | an out-of-range edit | its message
+        public static IEnumerable<object[]> Forms => new[]
+        {
+            new object[] { "LSATF", "txtAverages=1|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtAngle=0|txtWriteCurrent=0|txtCriticalField=",
+                "txtAverages=10|txtFieldFrom=-200|txtFieldTo=200|txtInc=50|txtFieldDiscrete=-100;0;100|chkDiscrete=True|txtAngle=45|txtWriteCurrent=20|txtCriticalField=50%;100",
+                "txtAverages=300", "Averages. 300 is out of range: 1 .. 250; " },
+            new object[] { "LSATI", "txtAverages=1|txtCycles=1|txtField=0|txtAngle=0|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkDiscrete=False|txtWriteDiscrete=|txtCriticalBias=",
+                "txtAverages=20|txtCycles=3|txtField=1500|txtAngle=-30|txtWriteFrom=-40|txtWriteTo=40|txtWriteInc=5|txtWriteDiscrete=-10;10|chkDiscrete=True|txtCriticalBias=25%",
+                "txtWriteTo=500", "WriteTO. 500 is out of range: -100 .. 100; " },
+            new object[] { "YAT", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtWriteCurrent=0|txtCriticalField=",
+                "txtAverages=5|txtField=800|txtFieldFrom=-90|txtFieldTo=90|txtInc=15|txtFieldDiscrete=0;45;90|chkDiscrete=True|txtWriteCurrent=-25|txtCriticalField=30",
+                "txtFieldFrom=400", "FieldFrom. 400 is out of range: -360 .. 360; " },
+        };
+
+        public static IEnumerable<object[]> TestIDs => Forms.Select(f => new[] { f[0] });
+
+        private static Control Box(Control form, string name) => form.Controls.Find(name, true).Single();
+
+        private static void Edit(Control form, string edits)
+        {
+            foreach (var e in edits.Split('|'))
+            {
+                var kv = e.Split(new[] { '=' }, 2);
+                var c = Box(form, kv[0]);
+                if (c is CheckBox chk) chk.Checked = bool.Parse(kv[1]);
+                else TestHost.Type((TextBox)c, kv[1]);
+            }
+        }
+
+        private static void AssertShows(Control form, string expected)
+        {
+            foreach (var e in expected.Split('|'))
+            {
+                var kv = e.Split(new[] { '=' }, 2);
+                var c = Box(form, kv[0]);
+                Assert.Equal(e, kv[0] + "=" + (c is CheckBox chk ? chk.Checked.ToString() : c.Text));
+            }
+        }
+
+        [Theory, MemberData(nameof(Forms))]
+        public void OpenShowsTheStoredValues(string testId, string shown, string edits, string bad, string message)
+        {
+            using (var host = new TestHost())
+                AssertShows(host.Open<ucGenericTestForm>(host.Test(testId)), shown);
+        }
+
+        [Theory, MemberData(nameof(Forms))]
+        public void EditsPersistAcrossARestart(string testId, string shown, string edits, string bad, string message)
+        {
+            using (var host = new TestHost())
+            {
+                var form = host.Open<ucGenericTestForm>(host.Test(testId));
+                Edit(form, edits);
+                Assert.Empty(Quasi97.Application.Messages);
+                host.Close(form);
+                host.Start();
+                AssertShows(host.Open<ucGenericTestForm>(host.Test(testId)), edits);
+            }
+        }
+
+        [Theory, MemberData(nameof(Forms))]
+        public void OutOfRangeValueIsRefusedAndTheOldOneStays(string testId, string shown, string edits, string bad, string message)
+        {
+            using (var host = new TestHost())
+            {
+                var form = host.Open<ucGenericTestForm>(host.Test(testId));
+                string box = bad.Split('=')[0];
+                string old = Box(form, box).Text;
+                Edit(form, bad);
+                Assert.Equal(message, TestHost.LastMessage);
+                Assert.Equal(old, Box(form, box).Text);
+            }
+        }
+
+        [Theory, MemberData(nameof(TestIDs))]
+        public void ChartScaleAndPreconditioningButtons(string testId)
+        {
+            using (var host = new TestHost())
+            {
+                var form = host.Open<ucGenericTestForm>(host.Test(testId));
+                TestHost.AnswerDialog<frmChartControl>(dlg =>
+                {
+                    dlg.chkYManual.Checked = true;
+                    dlg.txtYMax.Text = "7";
+                    dlg.cmdOK.PerformClick();
+                });
+                var chartButton = (CheckBox)Box(form, "cmdChartControl");
+                TestHost.Raise(chartButton, "OnClick");
+                Assert.True(chartButton.Checked);
+                Assert.Equal(ManualScaleControl.MinMax, form.grfdata.PeGrid.Configure.ManualScaleControlY);
+                Assert.Equal(7.0, form.grfdata.PeGrid.Configure.ManualMaxY);
+
+                TestHost.AnswerDialog<Form>(dlg =>
+                {
+                    dlg.Controls.OfType<CheckBox>().Single().Checked = true;
+                    ((Button)dlg.AcceptButton).PerformClick();
+                }, f => f.Text.StartsWith("Stress Editor"));
+                var stressButton = (CheckBox)Box(form, "btnPreConditioning");
+                TestHost.Raise(stressButton, "OnClick");
+                Assert.True(stressButton.Checked);
+                host.Close(form);
+
+                host.Start();
+                form = host.Open<ucGenericTestForm>(host.Test(testId));
+                Assert.True(((CheckBox)Box(form, "cmdChartControl")).Checked);
+            }
+        }
+
+        [Theory, MemberData(nameof(TestIDs))]
+        public void RunStopsAtTheLicenceCheck(string testId)
+        {
+            using (var host = new TestHost())
+            {
+                var test = host.Test(testId);
+                host.Open<ucGenericTestForm>(test);
+                new Quasi97.Application().CurTestParameters = test;
+                test.RunTest();
+                Assert.StartsWith("Invalid License Number for QST2010 SN: 'RIA2010-0001'", SYSLICEN.frLicense.LicErrPnl.Text);
+                Assert.Equal("Can Not Run Test, because hardware is not present", TestHost.LastMessage);
+                Assert.Empty(test.colResults);
+            }
+        }
+
+        [Theory, MemberData(nameof(TestIDs))]
+        public void HostCallsListRemoveClearAndColour(string testId)
+        {
+            using (var host = new TestHost())
+            {
+                host.Close(host.Open<ucGenericTestForm>(host.Test(testId), 1));
+                var test = host.Test(testId);
+                host.Close(host.Open<ucGenericTestForm>(test, 3));
+                Assert.Equal(new short[] { 1, 3 }, test.CheckRecords(host.Database));
+                test.RemoveRecord();
+                Assert.Equal(new short[] { 1 }, test.CheckRecords(host.Database));
+
+                test.colResults.Add(new ResultNet());
+                test.ClearResults();
+                Assert.Empty(test.colResults);
+
+                Color cl = Color.Empty;
+                int lineType = 0;
+                test.GetSeriesColor(10, 0, ref cl, ref lineType);
+                Assert.Equal(modMain.VividColors[1], cl);
+                Assert.Equal(9, lineType);
+            }
+        }
+    }
+}
