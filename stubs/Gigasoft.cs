@@ -77,9 +77,15 @@ namespace Gigasoft.ProEssentials
         public ScaleControl YAxisScaleControl { get; set; }
     }
 
+    public class PeGridOption
+    {
+        public MultiAxesSeparators MultiAxesSeparators { get; set; }
+    }
+
     public class PeGridClass
     {
         public PeGridConfigure Configure { get; } = new PeGridConfigure();
+        public PeGridOption Option { get; } = new PeGridOption();
     }
 
     public class PeStringClass
@@ -87,6 +93,7 @@ namespace Gigasoft.ProEssentials
         public string MainTitle { get; set; } = "";
         public string XAxisLabel { get; set; } = "";
         public string YAxisLabel { get; set; } = "";
+        public string RYAxisLabel { get; set; } = "";
     }
 
     public class PePlotOption
@@ -100,12 +107,17 @@ namespace Gigasoft.ProEssentials
         public SGraphPlottingMethod Method { get; set; }
         public PointSize PointSize { get; set; }
         public DataShadows DataShadows { get; set; }
+        public int RYAxisComparisonSubsets { get; set; }
         public PePlotOption Option { get; } = new PePlotOption();
     }
 
     public class PeLegendClass
     {
         public PeIndexed<int> SubsetsToLegend { get; } = new PeIndexed<int>();
+        public PeIndexed<string> AnnotationText { get; } = new PeIndexed<string>();
+        public PeIndexed<Color> AnnotationColor { get; } = new PeIndexed<Color>();
+        public PeIndexed<int> AnnotationType { get; } = new PeIndexed<int>();
+        public LegendLocation Location { get; set; }
     }
 
     public class PeSpecialClass
@@ -128,6 +140,11 @@ namespace Gigasoft.ProEssentials
     {
         public PeAllow Allow { get; } = new PeAllow();
         public PeCursor Cursor { get; } = new PeCursor();
+    }
+
+    public class PeAnnotationClass
+    {
+        public bool Show { get; set; }
     }
 
     public class PeConfigureClass
@@ -155,6 +172,7 @@ namespace Gigasoft.ProEssentials
         public PeSpecialClass PeSpecial { get; } = new PeSpecialClass();
         public PeUserInterfaceClass PeUserInterface { get; } = new PeUserInterfaceClass();
         public PeConfigureClass PeConfigure { get; } = new PeConfigureClass();
+        public PeAnnotationClass PeAnnotation { get; } = new PeAnnotationClass();
         public PeFunctionClass PeFunction { get; }
 
         public Pesgo()
@@ -230,6 +248,8 @@ namespace Gigasoft.ProEssentials.Enums
     public enum CurveGranularity { Medium }
     public enum AllowZooming { HorzAndVert }
     public enum CursorPromptStyle { XYValues }
+    public enum MultiAxesSeparators { ThinPlusTick, ThinPlusAxis }
+    public enum LegendLocation { Top }
 }
 
 namespace Gigasoft.ProEssentials.EventArg

@@ -150,9 +150,16 @@ namespace Quasi97
     public class ResultNet
     {
         public DataTable Data = new DataTable("Data");
-        public readonly Dictionary<string, object> Results = new Dictionary<string, object>();
+        /// <summary>One row a result: its name, then its value.</summary>
+        public DataTable Results = new DataTable("Result");
 
-        public void AddResult(string name, object value, ref short idx, bool flag = false) { Results[name] = value; }
+        public ResultNet()
+        {
+            Results.Columns.Add("Name");
+            Results.Columns.Add("Value");
+        }
+
+        public void AddResult(string name, object value, ref short idx, bool flag = false) { Results.Rows.Add(name, value); }
         public void AddParameters(List<clsTestParam> parameters) { }
         public void AddStressParameters(ref clsStress stress, string stressId) { }
         public void CalcStats(string tableName, ref int firstRow) { }
@@ -199,6 +206,9 @@ namespace Quasi97
     {
         public delegate void dClearResults(bool doRefreshMenu);
 
+        /// <summary>Raised when the test's results are cleared; the host's form listens.</summary>
+        public event dClearResults ResultsCleared;
+
         public short Setup;
         public List<clsTestParam> colParameters = new List<clsTestParam>();
         public List<ResultNet> colResults = new List<ResultNet>();
@@ -227,7 +237,7 @@ namespace Quasi97
         protected void RaiseNewDataAvailable(int resultsCount, int graphIdx = 0, int cycleIdx = -1, int subsetIdx = 0) { }
         protected void RaiseNewInfoAvailable() { }
         protected void RaiseNewResultsAvailable(int[] resultIdx) { }
-        protected void RaiseResultsCleared(bool doRefreshPlot) { }
+        protected void RaiseResultsCleared(bool doRefreshPlot) { ResultsCleared?.Invoke(doRefreshPlot); }
 
         /// <summary>The host registers the result names that the given object's string fields hold.</summary>
         protected void RegisterResults(ref object namesObject)
@@ -315,8 +325,10 @@ namespace Quasi97
         public TabControl tbResults { get; } = new TabControl { Dock = DockStyle.Fill };
         public Pesgo grfdata { get; set; } = new Pesgo { Dock = DockStyle.Fill };
         public DataGridView grdStats { get; set; } = new DataGridView { Dock = DockStyle.Fill };
+        public List<ResultNet> SubsetRsltCrossRef { get; } = new List<ResultNet>();
         public MethodInvoker Activate;
         public string OwnerTestKey { get; set; }
+        public bool grfDataRefreshed { get; set; }
 
         public ucGenericTestForm()
         {
@@ -334,6 +346,13 @@ namespace Quasi97
         public virtual void RunTimeInit(ref clsQSTTestNET OwnerTestptr)
         {
             foreach (var b in Controls.OfType<CheckedButton>().ToList()) b.BringToFront();
+            clsQSTTestNET test = OwnerTestptr;
+            test.ResultsCleared += OnResultsCleared;
+            Disposed += (s, e) => test.ResultsCleared -= OnResultsCleared;
         }
+
+        protected virtual void OnResultsCleared(bool doRefreshMenu) { }
+        public void DisplayResults(int[] resultIdx = null) { }
+        public void DisplayInfo() { }
     }
 }

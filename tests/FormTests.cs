@@ -23,6 +23,21 @@ namespace ELVOLIN.Tests
             new object[] { "YAT", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtWriteCurrent=0|txtCriticalField=",
                 "txtAverages=5|txtField=800|txtFieldFrom=-90|txtFieldTo=90|txtInc=15|txtFieldDiscrete=0;45;90|chkDiscrete=True|txtWriteCurrent=-25|txtCriticalField=30",
                 "txtFieldFrom=400", "FieldFrom. 400 is out of range: -360 .. 360; " },
+            new object[] { "YAT Sweep", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkWrDiscrete=False|txtWriteDiscrete=|txtCriticalField=",
+                "txtAverages=6|txtField=700|txtFieldFrom=-45|txtFieldTo=45|txtInc=15|txtFieldDiscrete=0;90|chkDiscrete=True|txtWriteFrom=-20|txtWriteTo=20|txtWriteInc=5|txtWriteDiscrete=-5;5|chkWrDiscrete=True|txtCriticalField=40",
+                "txtAverages=300", "YAT Sweep 1Averages. 300 is out of range: 1 .. 250; " },
+            new object[] { "YDT", "txtAverages=1|txtWriteCurrent=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=",
+                "txtAverages=3|txtWriteCurrent=15|txtFieldFrom=-100|txtFieldTo=100|txtInc=20|txtFieldDiscrete=-50;50|chkDiscrete=True",
+                "txtWriteCurrent=101", "Write Current. 101 is out of range: -100 .. 100; " },
+            new object[] { "MMT", "txtAverages=1|txtAngle=0|txtField=0|txtWriteCurrent=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtCritValues=",
+                "txtAverages=4|txtAngle=10|txtField=900|txtWriteCurrent=12|txtFieldFrom=-300|txtFieldTo=300|txtInc=100|txtFieldDiscrete=-300;300|chkDiscrete=True|txtCritValues=50%",
+                "txtFieldFrom=9000", "ParamFrom. 9000 is out of range: -5000 .. 5000; " },
+            new object[] { "YHDFT", "txtAverages=1|txtCycles=1|txtSatField=0|txtWriteCurrent=0|txtAngle=0",
+                "txtAverages=2|txtCycles=4|txtSatField=1000|txtWriteCurrent=8|txtAngle=20",
+                "txtCycles=300", "Cycles. 300 is out of range: 1 .. 255; " },
+            new object[] { "YHDIT", "txtAverages=1|txtCycles=1|txtSatField=0|txtWriteCurrent=0|txtAngle=0",
+                "txtAverages=2|txtCycles=5|txtSatField=-1000|txtWriteCurrent=9|txtAngle=-20",
+                "txtAngle=200", "FieldAngle. 200 is out of range: -180 .. 180; " },
         };
 
         public static IEnumerable<object[]> TestIDs => Forms.Select(f => new[] { f[0] });
@@ -134,8 +149,25 @@ namespace ELVOLIN.Tests
             }
         }
 
-        [Theory, MemberData(nameof(TestIDs))]
-        public void HostCallsListRemoveClearAndColour(string testId)
+        [Theory, InlineData("YDT"), InlineData("MMT"), InlineData("YHDFT"), InlineData("YHDIT")]
+        public void ClearedResultsResetTheFormsChart(string testId)
+        {
+            using (var host = new TestHost())
+            {
+                var test = host.Test(testId);
+                var form = host.Open<ucGenericTestForm>(test);
+                form.grfdata.PeData.Points = 40;
+                test.ClearResults(true);
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(1, form.grfdata.PeData.Points);
+                Assert.Equal(3, form.grfdata.PeData.Subsets);
+            }
+        }
+
+        [Theory]
+        [InlineData("LSATF", 1, "Blue", 9), InlineData("LSATI", 1, "Blue", 9), InlineData("YAT", 1, "Blue", 9)]
+        [InlineData("YDT", 2, "Red", 0), InlineData("MMT", 2, "Lime", 9), InlineData("YHDFT", 3, "Red", 2), InlineData("YHDIT", 1, "YellowGreen", 9)]
+        public void HostCallsListRemoveClearAndColour(string testId, int dataColumn, string colour, int expectedLineType)
         {
             using (var host = new TestHost())
             {
@@ -147,14 +179,13 @@ namespace ELVOLIN.Tests
                 Assert.Equal(new short[] { 1 }, test.CheckRecords(host.Database));
 
                 test.colResults.Add(new ResultNet());
+                Color cl = Color.Empty;
+                int lineType = -1;
+                test.GetSeriesColor(1, dataColumn, ref cl, ref lineType);
+                Assert.Equal(Color.FromName(colour).ToArgb(), cl.ToArgb());
+                Assert.Equal(expectedLineType, lineType);
                 test.ClearResults();
                 Assert.Empty(test.colResults);
-
-                Color cl = Color.Empty;
-                int lineType = 0;
-                test.GetSeriesColor(10, 0, ref cl, ref lineType);
-                Assert.Equal(modMain.VividColors[1], cl);
-                Assert.Equal(9, lineType);
             }
         }
     }

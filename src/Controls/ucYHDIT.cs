@@ -96,6 +96,7 @@ namespace ELVOLIN
 				txtAngle.Enabled = !(modMain.gNormalNotEditMode && !modMain.FSBPresent);
 				lblFieldAngle.Enabled = !(modMain.gNormalNotEditMode && !modMain.FSBPresent);
 
+				cmdChartControl.Checked = ownertest.TestChartOptions.xon || ownertest.TestChartOptions.yon;
 				Pesgo chart = grfdata;
 				UTILS.ScaleChart(ref chart, ref ownertest.TestChartOptions);
 				grfdata = chart;

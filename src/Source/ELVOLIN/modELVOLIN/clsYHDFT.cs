@@ -123,7 +123,7 @@ namespace ELVOLIN
             }
             set
             {
-                if (UTILS.ValidateItem(ref value, "FieldAngle", (float)modMain.QSplitHDW.MinAngle, (float)modMain.QSplitHDW.MaxAngle))
+                if (UTILS.ValidateItem(ref value, (float)modMain.QSplitHDW.MinAngle, (float)modMain.QSplitHDW.MaxAngle, "FieldAngle"))
                 {
                     mvarFieldAngle = (float)value;
                 }
