@@ -243,7 +243,7 @@ namespace Gigasoft.ProEssentials.Enums
     public enum ManualScaleControl { None, MinMax }
     public enum ScaleControl { Normal }
     public enum SGraphPlottingMethod { Line }
-    public enum PointSize { Micro }
+    public enum PointSize { Micro, Large }
     public enum DataShadows { None }
     public enum CurveGranularity { Medium }
     public enum AllowZooming { HorzAndVert }

@@ -30,6 +30,8 @@ namespace QPSSplitLib
         }
 
         public double CorFrequency(ref double f) => f;
+
+        public float MeasureResistance(ref short mode) => 0f;
     }
 }
 

@@ -152,6 +152,8 @@ namespace Quasi97
         public DataTable Data = new DataTable("Data");
         /// <summary>One row a result: its name, then its value.</summary>
         public DataTable Results = new DataTable("Result");
+        public bool UseAllDataValues = true;
+        public float DataValueToIgnore;
 
         public ResultNet()
         {
@@ -313,10 +315,14 @@ namespace Quasi97
     /// <summary>The host's frame of a test form: parameters and results on the right, the chart on the left.</summary>
     public class ucGenericTestForm : UserControl
     {
-        /// <summary>A check box drawn as a push button.</summary>
+        /// <summary>A push button that shows the checked state its form gives it.</summary>
         public class CheckedButton : CheckBox
         {
-            public CheckedButton() { Appearance = Appearance.Button; }
+            public CheckedButton()
+            {
+                Appearance = Appearance.Button;
+                AutoCheck = false;
+            }
         }
 
         public SplitContainer pnlMain { get; } = new SplitContainer { Dock = DockStyle.Fill };

@@ -38,6 +38,18 @@ namespace ELVOLIN.Tests
             new object[] { "YHDIT", "txtAverages=1|txtCycles=1|txtSatField=0|txtWriteCurrent=0|txtAngle=0",
                 "txtAverages=2|txtCycles=5|txtSatField=-1000|txtWriteCurrent=9|txtAngle=-20",
                 "txtAngle=200", "FieldAngle. 200 is out of range: -180 .. 180; " },
+            new object[] { "Writer_Res", "txtAverages=1|txtSatField=0|txtWriteCurrent=0",
+                "txtAverages=50|txtSatField=-2500|txtWriteCurrent=35",
+                "txtAverages=1001", " Samples. 1001 is out of range: 1 .. 1000; " },
+            new object[] { "CYCET", "txtAverages=1|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtCriticalField=|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkWrDiscrete=False|txtWriteDiscrete=",
+                "txtAverages=7|txtFieldFrom=-600|txtFieldTo=600|txtInc=200|txtFieldDiscrete=-600;600|chkDiscrete=True|txtCriticalField=50%|txtWriteFrom=-30|txtWriteTo=30|txtWriteInc=10|txtWriteDiscrete=-30;30|chkWrDiscrete=True",
+                "txtAverages=251", "Averages. 251 is out of range: 1 .. 250; " },
+            new object[] { "LFRT", "txtAverages=1|txtWriteCurrent=0|txtSatField=0|txtAngle=0|txtFreqFrom=0|txtFreqTo=0",
+                "txtAverages=8|txtWriteCurrent=22|txtSatField=1800|txtAngle=90|txtFreqFrom=10|txtFreqTo=500",
+                "txtSatField=6000", "Field. 6000 is out of range: -5000 .. 5000; " },
+            new object[] { "TMFT", "txtAverages=1|txtWriteCurrent=0|txtSatField=0|txtAngle=0|txtFreqFrom=0|txtFreqTo=0",
+                "txtAverages=9|txtWriteCurrent=-22|txtSatField=1600|txtAngle=-90",
+                "txtWriteCurrent=-101", "Write Current. -101 is out of range: -100 .. 100; " },
         };
 
         public static IEnumerable<object[]> TestIDs => Forms.Select(f => new[] { f[0] });
@@ -167,6 +179,7 @@ namespace ELVOLIN.Tests
         [Theory]
         [InlineData("LSATF", 1, "Blue", 9), InlineData("LSATI", 1, "Blue", 9), InlineData("YAT", 1, "Blue", 9)]
         [InlineData("YDT", 2, "Red", 0), InlineData("MMT", 2, "Lime", 9), InlineData("YHDFT", 3, "Red", 2), InlineData("YHDIT", 1, "YellowGreen", 9)]
+        [InlineData("Writer_Res", 1, "Blue", 9), InlineData("CYCET", 1, "Blue", 9), InlineData("LFRT", 1, "Blue", 9), InlineData("TMFT", 1, "Blue", 9)]
         public void HostCallsListRemoveClearAndColour(string testId, int dataColumn, string colour, int expectedLineType)
         {
             using (var host = new TestHost())

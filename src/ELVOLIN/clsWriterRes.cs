@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using Quasi97;
 using System.Data;
@@ -49,7 +50,7 @@ namespace ELVOLIN
 		{
 			set
 			{
-				if (Quasi97.UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "Write Current"))
+				if (UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "Write Current"))
 				{
 					mvarWriteCurrent = value;
 				}
@@ -65,7 +66,7 @@ namespace ELVOLIN
 		{
 			set
 			{
-				if (Quasi97.UTILS.ValidateItem(ref value, -modMain.qst.SystemParameters.MaximumField, modMain.qst.SystemParameters.MaximumField, "Field"))
+				if (UTILS.ValidateItem(ref value, -modMain.qst.SystemParameters.MaximumField, modMain.qst.SystemParameters.MaximumField, "Field"))
 				{
 					mvarField = value;
 				}
@@ -81,7 +82,7 @@ namespace ELVOLIN
 		{
 			set
 			{
-				if (Quasi97.UTILS.ValidateItem(ref value, (short)1, (short)1000, " Samples"))
+				if (UTILS.ValidateItem(ref value, (short)1, (short)1000, " Samples"))
 				{
 					mvarSamples = value;
 				}
@@ -283,7 +284,7 @@ namespace ELVOLIN
                         string argprompt = "Can Not Run Test, because hardware is not present";
                         MsgBoxStyle argbuttons = MsgBoxStyle.OkOnly;
                         string argTitle = "ELVOLIN";
-                        Quasi97.UTILS.MyMesgBox(ref argprompt, ref argbuttons, ref argTitle);
+                        UTILS.MyMesgBox(ref argprompt, ref argbuttons, ref argTitle);
                     }
                     return;
                 }
@@ -313,7 +314,7 @@ namespace ELVOLIN
 				modMain.qst.Hardware.SensorsEnabled = false;
 				
 				string statusMessage = "Running " + TestID;
-				Quasi97.UTILS.SetStatusMessage(ref statusMessage);
+				UTILS.SetStatusMessage(ref statusMessage);
 				s.Reset();
 
                 short stressStage = 1;

@@ -35,22 +35,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         // VB on .NET Framework formats Single with 7 significant digits (and Double with 15).
         public static string ToString(float value) => value.ToString("G7", CultureInfo.CurrentCulture);
 
-        public static float ToSingle(object value)
-        {
-            switch (value)
-            {
-                case null:
-                case DBNull _:
-                    return 0;
-                case bool b:
-                    return b ? -1 : 0;
-                case string s:
-                    return (float)ParseDouble(s, "Single");
-                default:
-                    return ((IConvertible)value).ToSingle(null);
-            }
-        }
-
         public static double ToDouble(object value)
         {
             switch (value)
@@ -61,44 +45,18 @@ namespace Microsoft.VisualBasic.CompilerServices
                 case bool b:
                     return b ? -1 : 0;
                 case string s:
-                    return ParseDouble(s, "Double");
+                    return ParseDouble(s);
                 default:
                     return ((IConvertible)value).ToDouble(null);
             }
         }
 
-        // Convert.ToInt16/ToInt32 round half to even and check overflow, as CShort/CInt do.
-        public static short ToShort(object value)
-        {
-            switch (value)
-            {
-                case null:
-                case DBNull _:
-                    return 0;
-                case bool b:
-                    return (short)(b ? -1 : 0);
-                case string s:
-                    return Convert.ToInt16(ParseDouble(s, "Short"));
-                default:
-                    return ((IConvertible)value).ToInt16(null);
-            }
-        }
+        public static float ToSingle(object value) => (float)ToDouble(value);
 
-        public static int ToInteger(object value)
-        {
-            switch (value)
-            {
-                case null:
-                case DBNull _:
-                    return 0;
-                case bool b:
-                    return b ? -1 : 0;
-                case string s:
-                    return Convert.ToInt32(ParseDouble(s, "Integer"));
-                default:
-                    return ((IConvertible)value).ToInt32(null);
-            }
-        }
+        // Convert.ToInt16/ToInt32 round half to even and check overflow, as CShort/CInt do.
+        public static short ToShort(object value) => Convert.ToInt16(ToDouble(value));
+
+        public static int ToInteger(object value) => Convert.ToInt32(ToDouble(value));
 
         public static bool ToBoolean(object value)
         {
@@ -112,7 +70,7 @@ namespace Microsoft.VisualBasic.CompilerServices
                         return false;
                     if (string.Compare(s, bool.TrueString, true, CultureInfo.CurrentCulture) == 0)
                         return true;
-                    return ParseDouble(s, "Boolean") != 0;
+                    return ParseDouble(s) != 0;
                 default:
                     return ((IConvertible)value).ToBoolean(null);
             }
@@ -130,7 +88,7 @@ namespace Microsoft.VisualBasic.CompilerServices
         internal static bool TryParseDate(string value, out DateTime result) =>
             DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces | DateTimeStyles.NoCurrentDateDefault, out result);
 
-        private static double ParseDouble(string value, string targetType)
+        private static double ParseDouble(string value)
         {
             try
             {
@@ -138,7 +96,7 @@ namespace Microsoft.VisualBasic.CompilerServices
             }
             catch (FormatException e)
             {
-                throw new InvalidCastException($"Conversion from string \"{value}\" to type '{targetType}' is not valid.", e);
+                throw new InvalidCastException($"Conversion from string \"{value}\" to a number is not valid.", e);
             }
         }
     }

@@ -219,6 +219,7 @@ namespace ELVOLIN
 			this.btnPreConditioning.Size = new System.Drawing.Size(147, 35);
 			this.btnPreConditioning.TabIndex = 26;
 			this.btnPreConditioning.Text = "Preconditioning";
+			this.btnPreConditioning.Click += new System.EventHandler(this.btnPreConditioning_ClickEvent);
 			// 
 			// Label5
 			// 
@@ -277,6 +278,7 @@ namespace ELVOLIN
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add(this.pnlParams);
+			this.Controls.Add(this.cmdChartControl);
 			this.Location = new System.Drawing.Point(35, 111);
 			this.Name = "ucTMFT";
 			this.Size = new System.Drawing.Size(876, 663);
@@ -432,6 +434,11 @@ namespace ELVOLIN
 		{
 			ownertest.WriteCurrent = float.Parse(txtWriteCurrent.Text);
 			txtWriteCurrent.Text = Convert.ToString(ownertest.WriteCurrent);
+		}
+		private void btnPreConditioning_ClickEvent(object eventSender, EventArgs eventArgs)
+		{
+			ownertest.PreConditioning.ShowForm();
+			btnPreConditioning.Checked = ownertest.PreConditioning.HasEnabledStressItems();
 		}
 		private void cmdChartControl_Click(object eventSender, EventArgs eventArgs)
 		{

@@ -213,7 +213,14 @@ namespace ELVOLIN
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
+				var eventHandler = new EventHandler(btnPreConditioning_ClickEvent);
+				if (_btnPreConditioning != null) {
+					_btnPreConditioning.Click -= eventHandler;
+				}
 				_btnPreConditioning = value;
+				if (_btnPreConditioning != null) {
+					_btnPreConditioning.Click += eventHandler;
+				}
 			}
 		}
 		
@@ -504,6 +511,11 @@ namespace ELVOLIN
 			this.pnlParams.ResumeLayout(false);
 			this.pnlParams.PerformLayout();
 			this.ResumeLayout(false);
+		}
+		private void btnPreConditioning_ClickEvent(System.Object eventSender, System.EventArgs eventArgs)
+		{
+			ownertest.PreConditioning.ShowForm();
+			btnPreConditioning.Checked = ownertest.PreConditioning.HasEnabledStressItems();
 		}
 		private void cmdChartControl_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
