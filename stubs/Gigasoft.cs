@@ -12,7 +12,7 @@ namespace Gigasoft.ProEssentials
     /// <summary>A property indexed by one number (setting index -1 sets every element set so far).</summary>
     public class PeIndexed<T>
     {
-        public readonly Dictionary<int, T> Items = new Dictionary<int, T>();
+        private readonly Dictionary<int, T> Items = new Dictionary<int, T>();
         public T this[int i]
         {
             get { return Items.TryGetValue(i, out T v) ? v : default(T); }

@@ -134,16 +134,9 @@ namespace Quasi97
     public class clsTestParam
     {
         public interface iValConverter { }
-        public readonly string Label, PropertyName;
-        public readonly object Owner;
-        public readonly Type ParamType;
 
         public clsTestParam(string label, string propertyName, ref object owner, ref Type paramType, bool editable, bool visible, object reserved = null, iValConverter converter = null)
         {
-            Label = label;
-            PropertyName = propertyName;
-            Owner = owner;
-            ParamType = paramType;
         }
     }
 

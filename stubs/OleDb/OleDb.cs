@@ -61,11 +61,9 @@ namespace System.Data.OleDb
         public OleDbDataReader ExecuteReader() => new OleDbDataReader(Inner.ExecuteReader());
     }
 
+    /// <summary>The parameter that AddWithValue returns (the plug-in does not use it).</summary>
     public sealed class OleDbParameter
     {
-        public string ParameterName { get; }
-        public object Value { get; }
-        internal OleDbParameter(string name, object value) { ParameterName = name; Value = value; }
     }
 
     public sealed class OleDbParameterCollection
@@ -77,7 +75,7 @@ namespace System.Data.OleDb
         public OleDbParameter AddWithValue(string parameterName, object value)
         {
             inner.Add(new SqliteParameter { Value = value });
-            return new OleDbParameter(parameterName, value);
+            return new OleDbParameter();
         }
     }
 
