@@ -14,6 +14,9 @@ namespace ELVOLIN.Tests
         // TestID | the boxes on a new database | edits that persist | an out-of-range edit | its message
         public static IEnumerable<object[]> Forms => new[]
         {
+            new object[] { "LSAT", "txtAverages=1|txtSatField=0|txtWriteCurrent=0|chkNoSetParam=False",
+                "txtAverages=25|txtSatField=1200|txtWriteCurrent=30|chkNoSetParam=True",
+                "txtAverages=5000", " Samples. 5000 is out of range: 1 .. 1000; " },
             new object[] { "LSATF", "txtAverages=1|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtAngle=0|txtWriteCurrent=0|txtCriticalField=",
                 "txtAverages=10|txtFieldFrom=-200|txtFieldTo=200|txtInc=50|txtFieldDiscrete=-100;0;100|chkDiscrete=True|txtAngle=45|txtWriteCurrent=20|txtCriticalField=50%;100",
                 "txtAverages=300", "Averages. 300 is out of range: 1 .. 250; " },
@@ -177,7 +180,7 @@ namespace ELVOLIN.Tests
         }
 
         [Theory]
-        [InlineData("LSATF", 1, "Blue", 9), InlineData("LSATI", 1, "Blue", 9), InlineData("YAT", 1, "Blue", 9)]
+        [InlineData("LSAT", 1, "Blue", 9), InlineData("LSATF", 1, "Blue", 9), InlineData("LSATI", 1, "Blue", 9), InlineData("YAT", 1, "Blue", 9)]
         [InlineData("YDT", 2, "Red", 0), InlineData("MMT", 2, "Lime", 9), InlineData("YHDFT", 3, "Red", 2), InlineData("YHDIT", 1, "YellowGreen", 9)]
         [InlineData("Writer_Res", 1, "Blue", 9), InlineData("CYCET", 1, "Blue", 9), InlineData("LFRT", 1, "Blue", 9), InlineData("TMFT", 1, "Blue", 9)]
         public void HostCallsListRemoveClearAndColour(string testId, int dataColumn, string colour, int expectedLineType)
@@ -190,6 +193,7 @@ namespace ELVOLIN.Tests
                 Assert.Equal(new short[] { 1, 3 }, test.CheckRecords(host.Database));
                 test.RemoveRecord();
                 Assert.Equal(new short[] { 1 }, test.CheckRecords(host.Database));
+                Assert.Equal(0L, host.Count("SELECT COUNT(*) FROM ChartOptions WHERE Setup=3"));
 
                 test.colResults.Add(new ResultNet());
                 Color cl = Color.Empty;

@@ -48,6 +48,19 @@ namespace ELVOLIN.Tests
             window.Dispose();
         }
 
+        public long Count(string sql)
+        {
+            using (var conn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + Database))
+            {
+                conn.Open();
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = sql;
+                    return (long)cmd.ExecuteScalar();
+                }
+            }
+        }
+
         public static string LastMessage => Quasi97.Application.Messages.LastOrDefault();
 
         /// <summary>Raises a control's event as the user's action would (Leave, Click, ...).</summary>
