@@ -1134,7 +1134,10 @@ namespace ELVOLIN
 
         private void cmbGraph_Leave(object sender, EventArgs e)
         {
-            ownertest.GraphDomain = Conversions.ToShort(cmbGraph.Text);
+            short graphDomain;
+            if (short.TryParse(cmbGraph.Text, out graphDomain))
+                ownertest.GraphDomain = graphDomain;
+            cmbGraph.Text = Conversions.ToString((int)ownertest.GraphDomain);
         }
 
         private void pnlParams_DblClick()
@@ -1145,7 +1148,9 @@ namespace ELVOLIN
 
         private void txtFirstPointDelay_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FirstPointDelay = float.Parse(txtFirstPointDelay.Text);
+            float firstPointDelay;
+            if (float.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+                ownertest.FirstPointDelay = firstPointDelay;
             txtFirstPointDelay.Text = Conversions.ToString(ownertest.FirstPointDelay);
         }
 
@@ -1233,7 +1238,9 @@ namespace ELVOLIN
 
         private void txtAverages_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Averages = short.Parse(txtAverages.Text);
+            short averages;
+            if (short.TryParse(txtAverages.Text, out averages))
+                ownertest.Averages = averages;
             txtAverages.Text = Conversions.ToString((int)ownertest.Averages);
         }
 
@@ -1245,7 +1252,9 @@ namespace ELVOLIN
 
         private void txtField_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Field = float.Parse(txtField.Text);
+            float field;
+            if (float.TryParse(txtField.Text, out field))
+                ownertest.Field = field;
             txtField.Text = Conversions.ToString(ownertest.Field);
         }
 
@@ -1257,19 +1266,25 @@ namespace ELVOLIN
 
         private void txtWriteFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteFrom = float.Parse(txtWriteFrom.Text);
+            float writeFrom;
+            if (float.TryParse(txtWriteFrom.Text, out writeFrom))
+                ownertest.WriteFrom = writeFrom;
             txtWriteFrom.Text = Conversions.ToString(ownertest.WriteFrom);
         }
 
         private void txtWriteInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteInc = float.Parse(txtWriteInc.Text);
+            float writeInc;
+            if (float.TryParse(txtWriteInc.Text, out writeInc))
+                ownertest.WriteInc = writeInc;
             txtWriteInc.Text = Conversions.ToString(ownertest.WriteInc);
         }
 
         private void txtWriteTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteTo = float.Parse(txtWriteTo.Text);
+            float writeTo;
+            if (float.TryParse(txtWriteTo.Text, out writeTo))
+                ownertest.WriteTo = writeTo;
             txtWriteTo.Text = Conversions.ToString(ownertest.WriteTo);
         }
 
@@ -1281,19 +1296,25 @@ namespace ELVOLIN
 
         private void txtFieldFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldFrom = float.Parse(txtFieldFrom.Text);
+            float fieldFrom;
+            if (float.TryParse(txtFieldFrom.Text, out fieldFrom))
+                ownertest.FieldFrom = fieldFrom;
             txtFieldFrom.Text = Conversions.ToString(ownertest.FieldFrom);
         }
 
         private void txtFieldTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldTo = float.Parse(txtFieldTo.Text);
+            float fieldTo;
+            if (float.TryParse(txtFieldTo.Text, out fieldTo))
+                ownertest.FieldTo = fieldTo;
             txtFieldTo.Text = Conversions.ToString(ownertest.FieldTo);
         }
 
         private void txtInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldInc = float.Parse(txtInc.Text);
+            float fieldInc;
+            if (float.TryParse(txtInc.Text, out fieldInc))
+                ownertest.FieldInc = fieldInc;
             txtInc.Text = Conversions.ToString(ownertest.FieldInc);
         }
 

@@ -115,6 +115,27 @@ namespace ELVOLIN.Tests
             }
         }
 
+        [Theory]
+        [InlineData("YAT", "txtFirstPointDelay|txtAverages|txtField|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
+        [InlineData("YAT Sweep", "txtFirstPointDelay|txtAverages|txtField|txtWriteFrom|txtWriteInc|txtWriteTo|txtFieldFrom|txtFieldTo|txtInc|cmbGraph")]
+        [InlineData("YDT", "txtFirstPointDelay|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
+        public void TextThatWontParseKeepsTheStoredValue(string testId, string boxes)
+        {
+            using (var host = new TestHost())
+            {
+                var form = host.Open<ucGenericTestForm>(host.Test(testId));
+                foreach (var name in boxes.Split('|'))
+                {
+                    var box = Box(form, name);
+                    TestHost.Raise(box, "OnLeave");
+                    string old = box.Text;
+                    box.Text = "x";
+                    TestHost.Raise(box, "OnLeave");
+                    Assert.Equal(name + "=" + old, name + "=" + box.Text);
+                }
+            }
+        }
+
         [Theory, MemberData(nameof(TestIDs))]
         public void ChartScaleAndPreconditioningButtons(string testId)
         {
