@@ -260,6 +260,8 @@ namespace ELVOLIN
             return;
 	
 			//Initialize result set
+			float oldWriteCurrent = 0f;
+			bool restoreHardware = false;
 			try
                 {
 				
@@ -318,7 +320,7 @@ namespace ELVOLIN
 
 				//Perform Test
                 //Generate Field range
-                float oldWriteCurrent = modMain.RIAHDW.WriteCurrent;
+                oldWriteCurrent = modMain.RIAHDW.WriteCurrent;
 				if (FieldDiscrete)
 					{
                        var sTempString = FieldDiscreteString;
@@ -330,9 +332,9 @@ namespace ELVOLIN
 					}
 				else
 					{
-					for (count = 1; FieldFrom + count * FieldInc <= FieldTo; count++)
+					for (count = 0; FieldFrom + count * Math.Abs(FieldInc) <= FieldTo; count++)
 						{
-                            colFieldPoints.Add(FieldFrom + ( count* FieldInc));
+                            colFieldPoints.Add(FieldFrom + ( count* Math.Abs(FieldInc)));
 						}
 
 					}
@@ -360,6 +362,7 @@ namespace ELVOLIN
                 //get the current field angle
                 argZero = 0f;
                 modMain.QSplitHDW.GetFieldAngle(ref StartAngle, ref argZero);
+				restoreHardware = true;
 
 				for (count = 0; count <= colFieldPoints.Count - 1; count++)
 					{
@@ -390,11 +393,6 @@ namespace ELVOLIN
 							
 
 					}
-				modMain.RIAHDW.WriteCurrent = oldWriteCurrent;
-				argZero = 0f;
-				modMain.QSplitHDW.SetField(ref argZero);
-				argZero = 0f;
-                modMain.QSplitHDW.SetFieldAngle(ref StartAngle, ref argZero);
 				RaiseNewDataAvailable(colResults.Count, 1, -1, 0);
 
 				// Calculate the Statistics that normally hiten RIA
@@ -434,6 +432,14 @@ namespace ELVOLIN
 				}
 			finally
 				{
+				if (restoreHardware)
+					{
+					modMain.RIAHDW.WriteCurrent = oldWriteCurrent;
+					argZero = 0f;
+					modMain.QSplitHDW.SetField(ref argZero);
+					argZero = 0f;
+					modMain.QSplitHDW.SetFieldAngle(ref StartAngle, ref argZero);
+					}
                 short postAction = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
                 PreConditioning.RunStress(ref postAction);
                 modMain.qst.Hardware.SensorsEnabled = true;

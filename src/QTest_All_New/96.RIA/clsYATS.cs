@@ -217,8 +217,8 @@ namespace ELVOLIN
 				else {
 					signIt = -1;;
 				}
-				for (int i = 0; ((signIt > 0) && (WriteFrom + signIt*i*WriteInc <= WriteTo)) || ((signIt < 0) && (WriteFrom + signIt*i*WriteInc >= WriteTo)); i++) {
-					WriteA.Add(WriteFrom + i*WriteInc*signIt);
+				for (int i = 0; ((signIt > 0) && (WriteFrom + signIt*i*Math.Abs(WriteInc) <= WriteTo)) || ((signIt < 0) && (WriteFrom + signIt*i*Math.Abs(WriteInc) >= WriteTo)); i++) {
+					WriteA.Add(WriteFrom + i*Math.Abs(WriteInc)*signIt);
 				}
 			}
 
@@ -520,6 +520,9 @@ PreConditioning.ID = "Preconditioning";
 			}
 
 			// Tell QST what test we are running...
+			float preAmpToleranceSaved = 0f;
+			float x = 0f;
+			bool restoreHardware = false;
 			try {
 				string normTestID = TestID;
 				short initSetup = -1;
@@ -582,8 +585,8 @@ PreConditioning.ID = "Preconditioning";
 					}
 				}
 				else {
-					for (int i = 0; FieldFrom + i*FieldInc <= FieldTo; i++) {
-						FA.Add(FieldFrom + i*FieldInc);
+					for (int i = 0; FieldFrom + i*Math.Abs(FieldInc) <= FieldTo; i++) {
+						FA.Add(FieldFrom + i*Math.Abs(FieldInc));
 					}
 				}
 
@@ -595,12 +598,12 @@ PreConditioning.ID = "Preconditioning";
 					return;
 				}
 				// save state of preampto set is back when done
-				float preAmpToleranceSaved = modMain.RIAHDW.WriteCurrent;
+				preAmpToleranceSaved = modMain.RIAHDW.WriteCurrent;
 
 				// log the old field settings
-				float x = 0f;
 				float fldstrth = 0f;
 				modMain.QSplitHDW.GetFieldAngle(ref x, ref fldstrth);
+				restoreHardware = true;
 
 				// set field angle
 				float angleNow = FA[ 0];
@@ -670,16 +673,6 @@ PreConditioning.ID = "Preconditioning";
 				int statColumn = 1;
 				rslt.CalcStats("Result", ref statColumn);
 
-				// restore write-current, after LSAT has been performed
-				modMain.RIAHDW.WriteCurrent = preAmpToleranceSaved;
-
-				// restore hardware
-				float zeroField = 0f;
-				modMain.QSplitHDW.SetField(ref zeroField);
-				// set field angle
-				float restoreExtra = 0f;
-				modMain.QSplitHDW.SetFieldAngle(ref x, ref restoreExtra);
-
 				// write data to the Normalization DataBase
 				normTestID = TestID;
 				string recordName = "";
@@ -705,6 +698,17 @@ PreConditioning.ID = "Preconditioning";
 				modMain.ExceptionHandler(exc, ErrModID, "RunTest");
 			}
 			finally {
+				if (restoreHardware) {
+					// restore write-current, after LSAT has been performed
+					modMain.RIAHDW.WriteCurrent = preAmpToleranceSaved;
+
+					// restore hardware
+					float zeroField = 0f;
+					modMain.QSplitHDW.SetField(ref zeroField);
+					// set field angle
+					float restoreExtra = 0f;
+					modMain.QSplitHDW.SetFieldAngle(ref x, ref restoreExtra);
+				}
 				// After resume postconditioning
 				short postStep = 2;
 				PreConditioning.RunStress(ref postStep);
