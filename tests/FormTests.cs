@@ -23,7 +23,7 @@ namespace ELVOLIN.Tests
             new object[] { "LSATI", "txtAverages=1|txtCycles=1|txtField=0|txtAngle=0|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkDiscrete=False|txtWriteDiscrete=|txtCriticalBias=",
                 "txtAverages=20|txtCycles=3|txtField=1500|txtAngle=-30|txtWriteFrom=-40|txtWriteTo=40|txtWriteInc=5|txtWriteDiscrete=-10;10|chkDiscrete=True|txtCriticalBias=25%",
                 "txtWriteTo=500", "WriteTO. 500 is out of range: -100 .. 100; " },
-            new object[] { "YAT", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtWriteCurrent=0|txtCriticalField=",
+            new object[] { "YAT", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=1|chkDiscrete=False|txtFieldDiscrete=|txtWriteCurrent=0|txtCriticalField=",
                 "txtAverages=5|txtField=800|txtFieldFrom=-90|txtFieldTo=90|txtInc=15|txtFieldDiscrete=0;45;90|chkDiscrete=True|txtWriteCurrent=-25|txtCriticalField=30",
                 "txtFieldFrom=400", "FieldFrom. 400 is out of range: -360 .. 360; " },
             new object[] { "YAT Sweep", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkWrDiscrete=False|txtWriteDiscrete=|txtCriticalField=",

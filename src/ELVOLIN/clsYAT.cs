@@ -516,7 +516,7 @@ namespace ELVOLIN
 
 						mvarFieldFrom = Conversions.ToSingle(Dreader["FieldFrom"]);
 						mvarFieldTo = Conversions.ToSingle(Dreader["FieldTo"]);
-						mvarFieldInc = Conversions.ToSingle(Dreader["FieldInc"]);
+						FieldInc = Conversions.ToSingle(Dreader["FieldInc"]);
 						FieldDiscrete = Conversions.ToBoolean(Dreader["FieldDiscrete"]);
 						mvarFieldDiscreteString = Conversions.ToString(Dreader["FieldDiscreteString"]);
 						mvarAverages = Conversions.ToShort(Dreader["Averages"]);
