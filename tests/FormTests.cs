@@ -32,7 +32,7 @@ namespace ELVOLIN.Tests
             new object[] { "YDT", "txtAverages=1|txtWriteCurrent=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=",
                 "txtAverages=3|txtWriteCurrent=15|txtFieldFrom=-100|txtFieldTo=100|txtInc=20|txtFieldDiscrete=-50;50|chkDiscrete=True",
                 "txtWriteCurrent=101", "Write Current. 101 is out of range: -100 .. 100; " },
-            new object[] { "MMT", "txtAverages=1|txtAngle=0|txtField=0|txtWriteCurrent=0|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtCritValues=",
+            new object[] { "MMT", "txtAverages=1|txtAngle=0|txtField=0|txtWriteCurrent=0|txtFieldFrom=0|txtFieldTo=0|txtInc=1|chkDiscrete=False|txtFieldDiscrete=|txtCritValues=",
                 "txtAverages=4|txtAngle=10|txtField=900|txtWriteCurrent=12|txtFieldFrom=-300|txtFieldTo=300|txtInc=100|txtFieldDiscrete=-300;300|chkDiscrete=True|txtCritValues=50%",
                 "txtFieldFrom=9000", "ParamFrom. 9000 is out of range: -5000 .. 5000; " },
             new object[] { "YHDFT", "txtAverages=1|txtCycles=1|txtSatField=0|txtWriteCurrent=0|txtAngle=0",
@@ -119,6 +119,9 @@ namespace ELVOLIN.Tests
         [InlineData("YAT", "txtFirstPointDelay|txtAverages|txtField|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
         [InlineData("YAT Sweep", "txtFirstPointDelay|txtAverages|txtField|txtWriteFrom|txtWriteInc|txtWriteTo|txtFieldFrom|txtFieldTo|txtInc|cmbGraph")]
         [InlineData("YDT", "txtFirstPointDelay|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
+        [InlineData("MMT", "txtField|txtFirstPointDelay|txtAngle|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
+        [InlineData("YHDFT", "txtFirstPointDelay|txtAngle|txtCycles|txtAverages|txtSatField|txtWriteCurrent")]
+        [InlineData("YHDIT", "txtFirstPointDelay|txtAngle|txtCycles|txtAverages|txtSatField|txtWriteCurrent")]
         public void TextThatWontParseKeepsTheStoredValue(string testId, string boxes)
         {
             using (var host = new TestHost())

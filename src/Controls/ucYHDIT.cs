@@ -27,7 +27,9 @@ namespace ELVOLIN
 
 		private void txtFirstPointDelay_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.FirstPointDelay = float.Parse(txtFirstPointDelay.Text);
+			float firstPointDelay;
+			if (float.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+				ownertest.FirstPointDelay = firstPointDelay;
 			txtFirstPointDelay.Text = Conversions.ToString(ownertest.FirstPointDelay);
 		}
 
@@ -112,31 +114,41 @@ namespace ELVOLIN
 
 		private void txtAngle_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.FieldAngle = float.Parse(txtAngle.Text);
+			float fieldAngle;
+			if (float.TryParse(txtAngle.Text, out fieldAngle))
+				ownertest.FieldAngle = fieldAngle;
 			txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
 		}
 
 		private void txtCycles_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.Cycles = int.Parse(txtCycles.Text);
+			int cycles;
+			if (int.TryParse(txtCycles.Text, out cycles))
+				ownertest.Cycles = cycles;
 			txtCycles.Text = Conversions.ToString(ownertest.Cycles);
 		}
 
 		private void txtAverages_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.Averages = short.Parse(txtAverages.Text);
+			short averages;
+			if (short.TryParse(txtAverages.Text, out averages))
+				ownertest.Averages = averages;
 			txtAverages.Text = Conversions.ToString(ownertest.Averages);
 		}
 
 		private void txtSatField_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.Field = float.Parse(txtSatField.Text);
+			float field;
+			if (float.TryParse(txtSatField.Text, out field))
+				ownertest.Field = field;
 			txtSatField.Text = Conversions.ToString(ownertest.Field);
 		}
 
 		private void txtWriteCurrent_Leave(object eventSender, EventArgs eventArgs)
 		{
-			ownertest.WriteCurrent = float.Parse(txtWriteCurrent.Text);
+			float writeCurrent;
+			if (float.TryParse(txtWriteCurrent.Text, out writeCurrent))
+				ownertest.WriteCurrent = writeCurrent;
 			txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
 		}
 

@@ -295,7 +295,7 @@ namespace ELVOLIN
 			const short eX = 0;
 			const short epoz = 1;
 			const short eneg = 2;
-			short i;
+			int i;
 
 			float tmpAngle = 0;
 			Quasi97.ResultNet myResult;
@@ -331,6 +331,8 @@ namespace ELVOLIN
 				return;
 			}
 
+			float SavMSrWriteChan = 0;
+			bool hardwareSet = false;
 			try {
 
 				// ***************************************************************
@@ -401,7 +403,7 @@ namespace ELVOLIN
 
 				// Save write current
 
-				var SavMSrWriteChan = modMain.RIAHDW.WriteCurrent;
+				SavMSrWriteChan = modMain.RIAHDW.WriteCurrent;
 
 				// Sweep field or field angle over specified range
 				// and store it in the list
@@ -420,8 +422,8 @@ namespace ELVOLIN
 					}
 
 					i = 0;
-					while (tt > 0 && mvarFrom + tt * i * mvarInc <= mvarTo || tt < 0 && mvarFrom + tt * i * mvarInc >= mvarTo) {
-						List.Add(mvarFrom + tt * i * mvarInc);
+					while (tt > 0 && mvarFrom + tt * i * System.Math.Abs(mvarInc) <= mvarTo || tt < 0 && mvarFrom + tt * i * System.Math.Abs(mvarInc) >= mvarTo) {
+						List.Add(mvarFrom + tt * i * System.Math.Abs(mvarInc));
 						i++;
 					}
 				}
@@ -439,6 +441,7 @@ namespace ELVOLIN
 				float point;
 				float angle0;
 
+				hardwareSet = true;
 				modMain.RIAHDW.WriteCurrent = WriteCurrent;
 
 				if (modMain.FSBPresent) {
@@ -453,7 +456,7 @@ namespace ELVOLIN
 
 				float[,] tmpData = new float[List.Count, 4];
 
-				for (i = 0; i <= (short)List.Count - 1; i++) {
+				for (i = 0; i <= List.Count - 1; i++) {
 					switch (mvarSweepParam) {
 						case (short)Sweepenum.eField:
 							if (modMain.FSBPresent) {
@@ -496,7 +499,7 @@ namespace ELVOLIN
 					tmpData[i, 1] = System.Convert.ToSingle(System.Math.Round((myR / System.Convert.ToDouble(Information.UBound(R, 1) + 1) - offsReim) / 1, 5));
 				}
 
-				for (i = (short)(List.Count - 1); i >= 0; i += -1) {
+				for (i = List.Count - 1; i >= 0; i += -1) {
 					switch (mvarSweepParam) {
 						case (short)Sweepenum.eField:
 							if (modMain.FSBPresent) {
@@ -542,26 +545,11 @@ namespace ELVOLIN
 				string[] critical = mvarCriticalValues.Split(';');
 				for (tt = 0; tt <= Information.UBound(critical, 1); tt++) {
 					for (i = 0; i <= Information.UBound(tmpData, 1); i++) {
-						if (tmpData[i, 0] == Conversion.Val(critical[tt]) & critical[tt] != "") {
+						if (tmpData[i, 0] == (float)Conversion.Val(critical[tt]) & critical[tt] != "") {
 							resultIdx = 1;
 							myResult.AddResult("Critical Val " + (tt + 1), (tmpData[i, 1] + tmpData[i, 2]) / 2, ref resultIdx, false);
 						}
 					}
-				}
-
-				// restore write current
-
-				modMain.RIAHDW.WriteCurrent = SavMSrWriteChan;
-
-				// leave test area with no field
-
-				if (modMain.FSBPresent) {
-					float val = 0;
-					modMain.QSplitHDW.SetField(ref val);
-					val = 0;
-					modMain.QSplitHDW.SetFieldAngle(ref tmpAngle, ref val);
-				} else {
-					modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0);
 				}
 
 				// Copy array to result array
@@ -613,6 +601,22 @@ namespace ELVOLIN
 			} catch (Exception myExc) {
 				modMain.ExceptionHandler(myExc, ErrModID, "RunTest");
 			} finally {
+				if (hardwareSet) {
+					// restore write current
+
+					modMain.RIAHDW.WriteCurrent = SavMSrWriteChan;
+
+					// leave test area with no field
+
+					if (modMain.FSBPresent) {
+						float val = 0;
+						modMain.QSplitHDW.SetField(ref val);
+						val = 0;
+						modMain.QSplitHDW.SetFieldAngle(ref tmpAngle, ref val);
+					} else {
+						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0);
+					}
+				}
 				short stressFinish = 2;
 				PreConditioning.RunStress(ref stressFinish);
 				modMain.qst.Hardware.SensorsEnabled = true;
@@ -653,7 +657,7 @@ namespace ELVOLIN
 					mvarField = Conversions.ToSingle(_rs["Field"]);
 					mvarFrom = Conversions.ToSingle(_rs["ParamFrom"]);
 					mvarTo = Conversions.ToSingle(_rs["ParamTo"]);
-					mvarInc = Conversions.ToSingle(_rs["ParamInc"]);
+					ParamInc = Conversions.ToSingle(_rs["ParamInc"]);
 					ParamDiscrete = Conversions.ToBoolean(_rs["ParamDiscrete"]);
 					mvarDiscreteString = Conversions.ToString(_rs["ParamDiscreteStr"]);
 					mvarAverages = Conversions.ToShort(_rs["Averages"]);

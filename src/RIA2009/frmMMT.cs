@@ -979,7 +979,9 @@ namespace ELVOLIN
 		
 		private void txtField_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Field = System.Single.Parse(txtField.Text);
+			System.Single field;
+			if (System.Single.TryParse(txtField.Text, out field))
+				ownertest.Field = field;
 			txtField.Text = Conversions.ToString(ownertest.Field);
 
 		}
@@ -987,7 +989,9 @@ namespace ELVOLIN
 		
 		private void txtFirstPointDelay_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FirstPointDelay = System.Single.Parse(txtFirstPointDelay.Text);
+			System.Single firstPointDelay;
+			if (System.Single.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+				ownertest.FirstPointDelay = firstPointDelay;
 			txtFirstPointDelay.Text = Conversions.ToString(ownertest.FirstPointDelay);
 		}
 		
@@ -1088,7 +1092,9 @@ namespace ELVOLIN
 		private void txtAngle_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
 
-			ownertest.FieldAngle = System.Single.Parse(txtAngle.Text);
+			System.Single fieldAngle;
+			if (System.Single.TryParse(txtAngle.Text, out fieldAngle))
+				ownertest.FieldAngle = fieldAngle;
 			txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
 
 		}
@@ -1097,7 +1103,9 @@ namespace ELVOLIN
 		private void txtAverages_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
 
-			ownertest.Averages = System.Int16.Parse(txtAverages.Text);
+			System.Int16 averages;
+			if (System.Int16.TryParse(txtAverages.Text, out averages))
+				ownertest.Averages = averages;
 			txtAverages.Text = Conversions.ToString((int) ownertest.Averages);
 
 		}
@@ -1114,7 +1122,9 @@ namespace ELVOLIN
 		private void txtFieldFrom_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
 
-			ownertest.ParamFrom = System.Single.Parse(txtFieldFrom.Text);
+			System.Single paramFrom;
+			if (System.Single.TryParse(txtFieldFrom.Text, out paramFrom))
+				ownertest.ParamFrom = paramFrom;
 			txtFieldFrom.Text = Conversions.ToString(ownertest.ParamFrom);
 		}
 		
@@ -1122,7 +1132,9 @@ namespace ELVOLIN
 		private void txtFieldTo_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
 
-			ownertest.ParamTo = System.Single.Parse(txtFieldTo.Text);
+			System.Single paramTo;
+			if (System.Single.TryParse(txtFieldTo.Text, out paramTo))
+				ownertest.ParamTo = paramTo;
 			txtFieldTo.Text = Conversions.ToString(ownertest.ParamTo);
 		}
 		
@@ -1130,14 +1142,18 @@ namespace ELVOLIN
 		private void txtInc_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
 
-			ownertest.ParamInc = System.Single.Parse(txtInc.Text);
+			System.Single paramInc;
+			if (System.Single.TryParse(txtInc.Text, out paramInc))
+				ownertest.ParamInc = paramInc;
 			txtInc.Text = Conversions.ToString(ownertest.ParamInc);
 		}
 		
 		
 		private void txtWriteCurrent_Leave (System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.WriteCurrent = System.Single.Parse(txtWriteCurrent.Text);
+			System.Single writeCurrent;
+			if (System.Single.TryParse(txtWriteCurrent.Text, out writeCurrent))
+				ownertest.WriteCurrent = writeCurrent;
 			txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
 		}
 		#endregion

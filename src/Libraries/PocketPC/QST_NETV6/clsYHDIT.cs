@@ -196,6 +196,8 @@ namespace ELVOLIN
 				}
 
 				CStopWatchMM StopWatch = new CStopWatchMM();
+				float _WriteCurrent = 0;
+				bool hardwareSaved = false;
 				try
 				{
 					rslt = new ResultNet();
@@ -269,10 +271,11 @@ namespace ELVOLIN
 					short argCompType5 = 1;
 					_with10.AddResult(argFldName5, tempRefParam6, ref argCompType5, false);
 
-					float _WriteCurrent = modMain.RIAHDW.WriteCurrent;
+					_WriteCurrent = modMain.RIAHDW.WriteCurrent;
 					QPSSplitLib.clsHardware _with11 = modMain.QSplitHDW;
 					float OldFieldAngle = 0;
 					_with11.GetFieldAngle(ref old_Field, ref OldFieldAngle);
+					hardwareSaved = true;
 					QPSSplitLib.clsHardware _with12 = modMain.QSplitHDW;
 					float argField1 = FieldAngle;
 					float argField2 = 0;
@@ -309,14 +312,6 @@ namespace ELVOLIN
 						_DRow[2] = _tRes / Averages;
 						_DRow[3] = Conversions.ToSingle(_DRow[1]) - Conversions.ToSingle(_DRow[2]);
 					}
-
-					QPSSplitLib.clsHardware _with14 = modMain.QSplitHDW;
-					float tempRefParam7 = 0;
-					_with14.SetField(ref tempRefParam7);
-					modMain.RIAHDW.WriteCurrent = _WriteCurrent;
-					QPSSplitLib.clsHardware _with15 = modMain.QSplitHDW;
-					float OldFieldAngle1 = 0;
-					_with15.SetFieldAngle(ref old_Field, ref OldFieldAngle1);
 
 					RaiseNewDataAvailable(colResults.Count, 1, -1, 0);
 					RaiseNewDataAvailable(colResults.Count, 2, -1, 1);
@@ -379,6 +374,16 @@ namespace ELVOLIN
 				}
 				finally
 				{
+					if (hardwareSaved)
+					{
+						QPSSplitLib.clsHardware _with14 = modMain.QSplitHDW;
+						float tempRefParam7 = 0;
+						_with14.SetField(ref tempRefParam7);
+						modMain.RIAHDW.WriteCurrent = _WriteCurrent;
+						QPSSplitLib.clsHardware _with15 = modMain.QSplitHDW;
+						float OldFieldAngle1 = 0;
+						_with15.SetFieldAngle(ref old_Field, ref OldFieldAngle1);
+					}
 					Quasi97.clsStress _with22 = PreConditioning;
 					short argNCA2 = 2;
 					_with22.RunStress(ref argNCA2);

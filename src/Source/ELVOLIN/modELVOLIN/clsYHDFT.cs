@@ -189,6 +189,9 @@ namespace ELVOLIN
                return;
            }
 
+           float t = 0f;
+           float CurrentAngle = 0f, CurrentField = 0f;
+           bool hardwareSaved = false;
            try
            {
                short i;
@@ -234,11 +237,11 @@ namespace ELVOLIN
                stepArg = 3;
                PreConditioning.RunStress(ref stepArg);
 
-               var t = modMain.RIAHDW.WriteCurrent;
+               t = modMain.RIAHDW.WriteCurrent;
                modMain.RIAHDW.WriteCurrent = WriteCurrent;
                UTILS.gTimer.Wait(FirstPointDelay);
-               float CurrentAngle = 0f, CurrentField = 0f;
                modMain.QSplitHDW.GetFieldAngle(ref CurrentAngle, ref CurrentField);
+               hardwareSaved = true;
                var loopTo = (short)Cycles;
                for (i = 1; i <= loopTo; i++)
                {
@@ -282,13 +285,6 @@ namespace ELVOLIN
                    DataRow1[3] = Conversions.ToSingle(DataRow1[1]) - Conversions.ToSingle(DataRow1[2]);
 
                 }
-                float resetField = 0f;
-                modMain.QSplitHDW.SetField(ref resetField);
-                resetField = 0f;
-                modMain.QSplitHDW.SetFieldAngle(ref CurrentAngle, ref resetField);
-
-               modMain.RIAHDW.WriteCurrent = t;
-
                int statsArg = 1;
                Ans.CalcStats("Data", ref statsArg);
                var peakindx = new float[(int)(Ans.Data.Rows.Count - 1) + 1, (int)(Ans.Data.Columns.Count - 1) + 1];
@@ -341,6 +337,15 @@ namespace ELVOLIN
            }
            finally
            {
+               if (hardwareSaved)
+               {
+                   float resetField = 0f;
+                   modMain.QSplitHDW.SetField(ref resetField);
+                   resetField = 0f;
+                   modMain.QSplitHDW.SetFieldAngle(ref CurrentAngle, ref resetField);
+
+                   modMain.RIAHDW.WriteCurrent = t;
+               }
                short finalStep = 2;
                PreConditioning.RunStress(ref finalStep);
                modMain.qst.Hardware.SensorsEnabled = true;
