@@ -122,6 +122,10 @@ namespace ELVOLIN.Tests
         [InlineData("MMT", "txtField|txtFirstPointDelay|txtAngle|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
         [InlineData("YHDFT", "txtFirstPointDelay|txtAngle|txtCycles|txtAverages|txtSatField|txtWriteCurrent")]
         [InlineData("YHDIT", "txtFirstPointDelay|txtAngle|txtCycles|txtAverages|txtSatField|txtWriteCurrent")]
+        [InlineData("Writer_Res", "txtSatField|txtWriteCurrent")]
+        [InlineData("CYCET", "txtFirstPointDelay|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteFrom|txtWriteInc|txtWriteTo")]
+        [InlineData("LFRT", "txtAngle|txtAverages|txtSatField|txtWriteCurrent|txtFreqFrom|txtFreqTo")]
+        [InlineData("TMFT", "txtAngle|txtFreqFrom|txtFreqTo|txtAverages|txtSatField|txtWriteCurrent")]
         public void TextThatWontParseKeepsTheStoredValue(string testId, string boxes)
         {
             using (var host = new TestHost())
@@ -136,6 +140,18 @@ namespace ELVOLIN.Tests
                     TestHost.Raise(box, "OnLeave");
                     Assert.Equal(name + "=" + old, name + "=" + box.Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void WriterResIterationsThatWontParseKeepTheStoredSamples()
+        {
+            using (var host = new TestHost())
+            {
+                var test = (clsWriterRes)host.Test("Writer_Res");
+                var form = host.Open<ucGenericTestForm>(test);
+                Box(form, "txtAverages").Text = "x";
+                Assert.Equal(1, test.Samples);
             }
         }
 

@@ -330,6 +330,7 @@ namespace ELVOLIN
                 if (!NoSetParam)
                 {
                     preVarField = modMain.RIAHDW.WriteCurrent;
+                    preVarWriteCurrent = true;
                     modMain.RIAHDW.WriteCurrent = this.WriteCurrent;
                     if (modMain.QSplitHDW != null)
                     {
@@ -337,7 +338,6 @@ namespace ELVOLIN
                         modMain.QSplitHDW.SetField(ref loc_field);
                         Field = loc_field;
                     }
-                    preVarWriteCurrent = true;
                 }
 
                 DataColumnCollection rslColumns = rsl.Data.Columns;

@@ -160,6 +160,7 @@ namespace ELVOLIN
 			Quasi97.ResultNet r;
 			float SaveWriteCurrent = 0f;
 			float SavefieldAngle = 0f;
+			bool saved = false;
 			const short FirstMeasurmentNum = 1;
 			Quasi97.CStopWatchMM myStopWatch = new Quasi97.CStopWatchMM();
 
@@ -258,6 +259,7 @@ namespace ELVOLIN
 				}
 
 				SaveWriteCurrent = modMain.RIAHDW.WriteCurrent;
+				saved = true;
 				if (modMain.FSBPresent)
 				{
 					float tempref_FieldAngle2 = FieldAngle;
@@ -287,24 +289,12 @@ namespace ELVOLIN
 					}
 
 					r.Data.Rows.Add(new object[] {
-						FrequencyFrom + step * (FrequencyTo - FrequencyFrom) / loop,
+						FrequencyFrom + step * (FrequencyTo - FrequencyFrom) / (loop - 1),
 						TotalInductance / Averages
 					});
 				}
 
                 base.RaiseNewDataAvailable(colResults.Count, 1, -1, 0);
-
-                if (!modMain.FSBPresent)
-				{
-					modMain.qst.QSTHardware.SetField(0, 0);
-				}
-				else
-				{
-					float tempref_Amplitude2 = 0f;
-					modMain.QSplitHDW.SetField(ref tempref_Amplitude2);
-					float tempref_Amplitude3 = 0f;
-					modMain.QSplitHDW.SetFieldAngle(ref SavefieldAngle, ref tempref_Amplitude3);
-				}
 
 				int argFirstMeasurement = FirstMeasurmentNum;
 				r.CalcStats("Data", ref argFirstMeasurement);
@@ -330,11 +320,25 @@ namespace ELVOLIN
 			}
 			finally
 			{
-				modMain.RIAHDW.WriteCurrent = SaveWriteCurrent;
-				if (modMain.FSBPresent)
+				if (saved)
 				{
-					float tempref_Amplitude4 = 0f;
-					modMain.QSplitHDW.SetFieldAngle(ref SavefieldAngle, ref tempref_Amplitude4);
+					if (!modMain.FSBPresent)
+					{
+						modMain.qst.QSTHardware.SetField(0, 0);
+					}
+					else
+					{
+						float tempref_Amplitude2 = 0f;
+						modMain.QSplitHDW.SetField(ref tempref_Amplitude2);
+						float tempref_Amplitude3 = 0f;
+						modMain.QSplitHDW.SetFieldAngle(ref SavefieldAngle, ref tempref_Amplitude3);
+					}
+					modMain.RIAHDW.WriteCurrent = SaveWriteCurrent;
+					if (modMain.FSBPresent)
+					{
+						float tempref_Amplitude4 = 0f;
+						modMain.QSplitHDW.SetFieldAngle(ref SavefieldAngle, ref tempref_Amplitude4);
+					}
 				}
 				{
 					var withBlock7 = PreConditioning;

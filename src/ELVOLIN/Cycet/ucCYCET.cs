@@ -151,13 +151,17 @@ namespace ELVOLIN
 
         private void txtFirstPointDelay_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FirstPointDelay = float.Parse(txtFirstPointDelay.Text);
+            float firstPointDelay;
+            if (float.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+                ownertest.FirstPointDelay = firstPointDelay;
             txtFirstPointDelay.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FirstPointDelay);
         }
 
         private void txtAverages_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Averages = short.Parse(txtAverages.Text);
+            short averages;
+            if (short.TryParse(txtAverages.Text, out averages))
+                ownertest.Averages = averages;
             txtAverages.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.Averages);
         }
 
@@ -169,19 +173,25 @@ namespace ELVOLIN
 
         private void txtFieldFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldFrom = float.Parse(txtFieldFrom.Text);
+            float fieldFrom;
+            if (float.TryParse(txtFieldFrom.Text, out fieldFrom))
+                ownertest.FieldFrom = fieldFrom;
             txtFieldFrom.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FieldFrom);
         }
 
         private void txtFieldTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldTo = float.Parse(txtFieldTo.Text);
+            float fieldTo;
+            if (float.TryParse(txtFieldTo.Text, out fieldTo))
+                ownertest.FieldTo = fieldTo;
             txtFieldTo.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FieldTo);
         }
 
         private void txtInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldInc = float.Parse(txtInc.Text);
+            float fieldInc;
+            if (float.TryParse(txtInc.Text, out fieldInc))
+                ownertest.FieldInc = fieldInc;
             txtInc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FieldInc);
         }
 
@@ -193,19 +203,25 @@ namespace ELVOLIN
 
         private void txtWriteFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteFrom = float.Parse(txtWriteFrom.Text);
+            float writeFrom;
+            if (float.TryParse(txtWriteFrom.Text, out writeFrom))
+                ownertest.WriteFrom = writeFrom;
             txtWriteFrom.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.WriteFrom);
         }
 
         private void txtWriteInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteInc = float.Parse(txtWriteInc.Text);
+            float writeInc;
+            if (float.TryParse(txtWriteInc.Text, out writeInc))
+                ownertest.WriteInc = writeInc;
             txtWriteInc.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.WriteInc);
         }
 
         private void txtWriteTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteTo = float.Parse(txtWriteTo.Text);
+            float writeTo;
+            if (float.TryParse(txtWriteTo.Text, out writeTo))
+                ownertest.WriteTo = writeTo;
             txtWriteTo.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.WriteTo);
         }
 

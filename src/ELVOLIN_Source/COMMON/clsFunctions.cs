@@ -91,6 +91,7 @@ namespace ELVOLIN
             dlgChart.TargetObject = targchart;
             dlgChart.TargetObject.grfdata = grfdata;
             dlgChart.ShowDialog();
+            dlgChart.Dispose();
         }
 
         public static void ScaleChart(

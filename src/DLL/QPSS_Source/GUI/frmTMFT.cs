@@ -402,37 +402,49 @@ namespace ELVOLIN
 		//***************************************************************
 		private void txtAngle_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FieldAngle = float.Parse(txtAngle.Text);
+			float fieldAngle;
+			if (float.TryParse(txtAngle.Text, out fieldAngle))
+				ownertest.FieldAngle = fieldAngle;
 			txtAngle.Text = Convert.ToString(ownertest.FieldAngle);
 		}
 
 		private void txtFreqFrom_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FrequencyFrom = float.Parse(txtFreqFrom.Text);
+			float frequencyFrom;
+			if (float.TryParse(txtFreqFrom.Text, out frequencyFrom))
+				ownertest.FrequencyFrom = frequencyFrom;
 			txtFreqFrom.Text = Convert.ToString(ownertest.FrequencyFrom);
 		}
 
 		private void txtFreqTo_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FrequencyTo = float.Parse(txtFreqTo.Text);
+			float frequencyTo;
+			if (float.TryParse(txtFreqTo.Text, out frequencyTo))
+				ownertest.FrequencyTo = frequencyTo;
 			txtFreqTo.Text = Convert.ToString(ownertest.FrequencyTo);
 		}
 
 		private void txtAverages_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Averages = short.Parse(txtAverages.Text);
+			short averages;
+			if (short.TryParse(txtAverages.Text, out averages))
+				ownertest.Averages = averages;
 			txtAverages.Text = Convert.ToString(ownertest.Averages);
 		}
 
 		private void txtSatField_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Field = float.Parse(txtSatField.Text);
+			float field;
+			if (float.TryParse(txtSatField.Text, out field))
+				ownertest.Field = field;
 			txtSatField.Text = Convert.ToString(ownertest.Field);
 		}
 
 		private void txtWriteCurrent_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.WriteCurrent = float.Parse(txtWriteCurrent.Text);
+			float writeCurrent;
+			if (float.TryParse(txtWriteCurrent.Text, out writeCurrent))
+				ownertest.WriteCurrent = writeCurrent;
 			txtWriteCurrent.Text = Convert.ToString(ownertest.WriteCurrent);
 		}
 		private void btnPreConditioning_ClickEvent(object eventSender, EventArgs eventArgs)

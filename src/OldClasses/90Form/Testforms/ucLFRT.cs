@@ -584,37 +584,49 @@ namespace ELVOLIN
 		private const string ErrModID = "ucLFRT:";
 		private void txtAngle_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FieldAngle = Single.Parse(txtAngle.Text);
+			Single fieldAngle;
+			if (Single.TryParse(txtAngle.Text, out fieldAngle))
+				ownertest.FieldAngle = fieldAngle;
 			txtAngle.Text = ownertest.FieldAngle.ToString();
 		}
 
 		private void txtAverages_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Averages = Int16.Parse(txtAverages.Text);
+			Int16 averages;
+			if (Int16.TryParse(txtAverages.Text, out averages))
+				ownertest.Averages = averages;
 			txtAverages.Text = ((int)ownertest.Averages).ToString();
 		}
 		
 		private void txtSatField_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Field = Single.Parse(txtSatField.Text);
+			Single field;
+			if (Single.TryParse(txtSatField.Text, out field))
+				ownertest.Field = field;
 			txtSatField.Text = ownertest.Field.ToString();
 		}
 		
 		private void txtWriteCurrent_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.WriteCurrent = Single.Parse(txtWriteCurrent.Text);
+			Single writeCurrent;
+			if (Single.TryParse(txtWriteCurrent.Text, out writeCurrent))
+				ownertest.WriteCurrent = writeCurrent;
 			txtWriteCurrent.Text = ownertest.WriteCurrent.ToString();
 		}
 
 		private void txtFreqFrom_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FrequencyFrom = Single.Parse(txtFreqFrom.Text);
+			Single frequencyFrom;
+			if (Single.TryParse(txtFreqFrom.Text, out frequencyFrom))
+				ownertest.FrequencyFrom = frequencyFrom;
 			txtFreqFrom.Text = ownertest.FrequencyFrom.ToString();
 		}
 		
 		private void txtFreqTo_Leave(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.FrequencyTo = Single.Parse(txtFreqTo.Text);
+			Single frequencyTo;
+			if (Single.TryParse(txtFreqTo.Text, out frequencyTo))
+				ownertest.FrequencyTo = frequencyTo;
 			txtFreqTo.Text = ownertest.FrequencyTo.ToString();
 		}
 		

@@ -367,19 +367,26 @@ namespace ELVOLIN
 
 		private void txtAverages_TextChanged(object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Samples = short.Parse(txtAverages.Text);
+			short samples;
+			if (!short.TryParse(txtAverages.Text, out samples))
+				return;
+			ownertest.Samples = samples;
 			txtAverages.Text = Conversions.ToString(ownertest.Samples);
 		}
 
 		private void txtSatField_Leave(object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.Field = float.Parse(txtSatField.Text);
+			float field;
+			if (float.TryParse(txtSatField.Text, out field))
+				ownertest.Field = field;
 			txtSatField.Text = Conversions.ToString(ownertest.Field);
 		}
 
 		private void txtWriteCurrent_Leave(object eventSender, System.EventArgs eventArgs)
 		{
-			ownertest.WriteCurrent = float.Parse(txtWriteCurrent.Text);
+			float writeCurrent;
+			if (float.TryParse(txtWriteCurrent.Text, out writeCurrent))
+				ownertest.WriteCurrent = writeCurrent;
 			txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
 		}
 

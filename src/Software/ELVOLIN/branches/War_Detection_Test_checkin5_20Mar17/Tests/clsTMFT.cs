@@ -135,6 +135,8 @@ namespace ELVOLIN
                 DataColumnCollection Col = default(DataColumnCollection);
                 object TMID = 0;
                 float angle = 0, dummy = 0;
+                float OldWriteCurrent = 0, argField = 0;
+                bool saved = false;
 
                 try
                 {
@@ -188,14 +190,15 @@ namespace ELVOLIN
                     dummy = 0;
                     modMain.QSplitHDW.GetFieldAngle(ref angle, ref dummy);
 
-                    float OldWriteCurrent = modMain.RIAHDW.WriteCurrent;
+                    OldWriteCurrent = modMain.RIAHDW.WriteCurrent;
+                    saved = true;
 
                     float argAngle = FieldAngle;
                     dummy = 0;
                     modMain.QSplitHDW.SetFieldAngle(ref argAngle, ref dummy);
                     FieldAngle = argAngle;
                     modMain.RIAHDW.WriteCurrent = WriteCurrent;
-                    float argField = Field;
+                    argField = Field;
                     modMain.QSplitHDW.SetField(ref argField);
                     Field = argField;
 
@@ -231,10 +234,6 @@ namespace ELVOLIN
                     RaiseNewDataAvailable(colResults.Count, 1, -1, 0);
                     RaiseNewDataAvailable(colResults.Count, 2, -1, 1);
 
-                    modMain.RIAHDW.WriteCurrent = OldWriteCurrent;
-                    argField = 0;
-                    modMain.QSplitHDW.SetField(ref argField);
-
                     int argStatsCount = 1;
                     CurRes.CalcStats("Data", ref argStatsCount);
 
@@ -265,8 +264,14 @@ namespace ELVOLIN
                 }
                 finally
                 {
-                    dummy = 0;
-                    modMain.QSplitHDW.SetFieldAngle(ref angle, ref dummy);
+                    if (saved)
+                    {
+                        modMain.RIAHDW.WriteCurrent = OldWriteCurrent;
+                        argField = 0;
+                        modMain.QSplitHDW.SetField(ref argField);
+                        dummy = 0;
+                        modMain.QSplitHDW.SetFieldAngle(ref angle, ref dummy);
+                    }
                     short argRestoreSetup = 2;
                     PreConditioning.RunStress(ref argRestoreSetup);
                     modMain.qst.Hardware.SensorsEnabled = true;
