@@ -29,13 +29,17 @@ namespace ELVOLIN
 
         private void txtCycles_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Cycles = int.Parse(txtCycles.Text);
+            int cycles;
+            if (int.TryParse(txtCycles.Text, out cycles))
+                ownertest.Cycles = cycles;
             txtCycles.Text = Conversions.ToString(ownertest.Cycles);
         }
 
         private void txtFirstPointDelay_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FirstPointDelay = float.Parse(txtFirstPointDelay.Text);
+            float firstPointDelay;
+            if (float.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+                ownertest.FirstPointDelay = firstPointDelay;
             txtFirstPointDelay.Text = Conversions.ToString(ownertest.FirstPointDelay);
         }
 
@@ -134,13 +138,17 @@ namespace ELVOLIN
 
         private void txtAngle_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldAngle = float.Parse(txtAngle.Text);
+            float fieldAngle;
+            if (float.TryParse(txtAngle.Text, out fieldAngle))
+                ownertest.FieldAngle = fieldAngle;
             txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
         }
 
         private void txtAverages_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Averages = short.Parse(txtAverages.Text);
+            short averages;
+            if (short.TryParse(txtAverages.Text, out averages))
+                ownertest.Averages = averages;
             txtAverages.Text = Conversions.ToString((int)ownertest.Averages);
         }
 
@@ -152,7 +160,9 @@ namespace ELVOLIN
 
         private void txtField_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Field = float.Parse(txtField.Text);
+            float field;
+            if (float.TryParse(txtField.Text, out field))
+                ownertest.Field = field;
             txtField.Text = Conversions.ToString(ownertest.Field);
         }
 
@@ -164,19 +174,25 @@ namespace ELVOLIN
 
         private void txtWriteFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteFrom = float.Parse(txtWriteFrom.Text);
+            float writeFrom;
+            if (float.TryParse(txtWriteFrom.Text, out writeFrom))
+                ownertest.WriteFrom = writeFrom;
             txtWriteFrom.Text = Conversions.ToString(ownertest.WriteFrom);
         }
 
         private void txtWriteInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteInc = float.Parse(txtWriteInc.Text);
+            float writeInc;
+            if (float.TryParse(txtWriteInc.Text, out writeInc))
+                ownertest.WriteInc = writeInc;
             txtWriteInc.Text = Conversions.ToString(ownertest.WriteInc);
         }
 
         private void txtWriteTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteTo = float.Parse(txtWriteTo.Text);
+            float writeTo;
+            if (float.TryParse(txtWriteTo.Text, out writeTo))
+                ownertest.WriteTo = writeTo;
             txtWriteTo.Text = Conversions.ToString(ownertest.WriteTo);
         }
         #endregion

@@ -17,10 +17,10 @@ namespace ELVOLIN.Tests
             new object[] { "LSAT", "txtAverages=1|txtSatField=0|txtWriteCurrent=0|chkNoSetParam=False",
                 "txtAverages=25|txtSatField=1200|txtWriteCurrent=30|chkNoSetParam=True",
                 "txtAverages=5000", " Samples. 5000 is out of range: 1 .. 1000; " },
-            new object[] { "LSATF", "txtAverages=1|txtFieldFrom=0|txtFieldTo=0|txtInc=0|chkDiscrete=False|txtFieldDiscrete=|txtAngle=0|txtWriteCurrent=0|txtCriticalField=",
+            new object[] { "LSATF", "txtAverages=1|txtFieldFrom=0|txtFieldTo=0|txtInc=1|chkDiscrete=False|txtFieldDiscrete=|txtAngle=0|txtWriteCurrent=0|txtCriticalField=",
                 "txtAverages=10|txtFieldFrom=-200|txtFieldTo=200|txtInc=50|txtFieldDiscrete=-100;0;100|chkDiscrete=True|txtAngle=45|txtWriteCurrent=20|txtCriticalField=50%;100",
                 "txtAverages=300", "Averages. 300 is out of range: 1 .. 250; " },
-            new object[] { "LSATI", "txtAverages=1|txtCycles=1|txtField=0|txtAngle=0|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=0|chkDiscrete=False|txtWriteDiscrete=|txtCriticalBias=",
+            new object[] { "LSATI", "txtAverages=1|txtCycles=1|txtField=0|txtAngle=0|txtWriteFrom=0|txtWriteTo=0|txtWriteInc=1|chkDiscrete=False|txtWriteDiscrete=|txtCriticalBias=",
                 "txtAverages=20|txtCycles=3|txtField=1500|txtAngle=-30|txtWriteFrom=-40|txtWriteTo=40|txtWriteInc=5|txtWriteDiscrete=-10;10|chkDiscrete=True|txtCriticalBias=25%",
                 "txtWriteTo=500", "WriteTO. 500 is out of range: -100 .. 100; " },
             new object[] { "YAT", "txtAverages=1|txtField=0|txtFieldFrom=0|txtFieldTo=0|txtInc=1|chkDiscrete=False|txtFieldDiscrete=|txtWriteCurrent=0|txtCriticalField=",
@@ -126,6 +126,8 @@ namespace ELVOLIN.Tests
         [InlineData("CYCET", "txtFirstPointDelay|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteFrom|txtWriteInc|txtWriteTo")]
         [InlineData("LFRT", "txtAngle|txtAverages|txtSatField|txtWriteCurrent|txtFreqFrom|txtFreqTo")]
         [InlineData("TMFT", "txtAngle|txtFreqFrom|txtFreqTo|txtAverages|txtSatField|txtWriteCurrent")]
+        [InlineData("LSATF", "txtFirstPointDelay|txtAngle|txtAverages|txtFieldFrom|txtFieldTo|txtInc|txtWriteCurrent")]
+        [InlineData("LSATI", "txtCycles|txtFirstPointDelay|txtAngle|txtAverages|txtField|txtWriteFrom|txtWriteInc|txtWriteTo")]
         public void TextThatWontParseKeepsTheStoredValue(string testId, string boxes)
         {
             using (var host = new TestHost())

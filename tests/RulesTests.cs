@@ -53,6 +53,12 @@ namespace ELVOLIN.Tests
             Assert.Equal(1f, data.Rows[1][2]);
             Assert.Equal(10000f, data.Rows[2][2]);
             Assert.Equal(10000f, data.Rows[3][2]);
+            var one = Curve(10, 20);
+            using (new TestHost())
+            {
+                Assert.Equal(0, modMain.CalculateSlope(ref one, ref x, ref y, ref slope));
+                Assert.Null(TestHost.LastMessage);
+            }
         }
 
         [Fact]

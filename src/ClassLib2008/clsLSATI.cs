@@ -300,6 +300,9 @@ namespace ELVOLIN
 					{
 						return;
 					}
+					float savedCurrent = 0f;
+					float savedAngle = 0f;
+					bool hardwareSaved = false;
 					try
 					{
 						ResultNet ResultNET = new ResultNet();
@@ -328,7 +331,6 @@ namespace ELVOLIN
 						CStopWatchMM.Reset();
 						short stressStage = 1;
 						PreConditioning.RunStress(ref stressStage);
-						colResults.Insert(0, ResultNET);
 						ResultNET.AddParameters(colParameters);
 						ResultNET.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 						stressStage = 3;
@@ -348,9 +350,9 @@ namespace ELVOLIN
 						{
 							direction = ((!(WriteTo >= WriteFrom)) ? ((short)(-1)) : ((short)1));
 							int step = 0;
-							while (direction > 0 & WriteFrom + (float)direction * (float)step * WriteInc <= WriteTo | direction < 0 & WriteFrom + (float)direction * (float)step * WriteInc >= WriteTo)
+							while (direction > 0 & WriteFrom + (float)direction * (float)step * System.Math.Abs(WriteInc) <= WriteTo | direction < 0 & WriteFrom + (float)direction * (float)step * System.Math.Abs(WriteInc) >= WriteTo)
 							{
-								writeCurrents.Add(WriteFrom + (float)step * WriteInc * (float)direction);
+								writeCurrents.Add(WriteFrom + (float)step * System.Math.Abs(WriteInc) * (float)direction);
 								step++;
 							}
 						}
@@ -362,8 +364,9 @@ namespace ELVOLIN
 							UTILS.MyMesgBox(ref message, ref style, ref title);
 							return;
 						}
-						float savedCurrent = modMain.RIAHDW.WriteCurrent;
-						float savedAngle = 0f;
+						colResults.Insert(0, ResultNET);
+						savedCurrent = modMain.RIAHDW.WriteCurrent;
+						hardwareSaved = true;
 						if (modMain.gNormalNotEditMode & modMain.FSBPresent)
 						{
 							float angleExtra = 0f;
@@ -414,18 +417,6 @@ namespace ELVOLIN
 								float average = sum / (Information.UBound(readings, 1) + 1) - LSa;
 								points[index, 1] += average;
 							}
-						}
-						modMain.RIAHDW.WriteCurrent = savedCurrent;
-						if (modMain.gNormalNotEditMode & modMain.FSBPresent)
-						{
-							float fieldOff = 0f;
-							modMain.QSplitHDW.SetField(ref fieldOff);
-							fieldOff = 0f;
-							modMain.QSplitHDW.SetFieldAngle(ref savedAngle, ref fieldOff);
-						}
-						else
-						{
-							modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0f);
 						}
 						int referenceIndex = 0;
 						if (ScaleOption != 0)
@@ -514,6 +505,21 @@ namespace ELVOLIN
 					}
 					finally
 					{
+						if (hardwareSaved)
+						{
+							modMain.RIAHDW.WriteCurrent = savedCurrent;
+							if (modMain.gNormalNotEditMode & modMain.FSBPresent)
+							{
+								float fieldOff = 0f;
+								modMain.QSplitHDW.SetField(ref fieldOff);
+								fieldOff = 0f;
+								modMain.QSplitHDW.SetFieldAngle(ref savedAngle, ref fieldOff);
+							}
+							else
+							{
+								modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0f);
+							}
+						}
 						short finalStage = 2;
 						PreConditioning.RunStress(ref finalStage);
 						modMain.qst.Hardware.SensorsEnabled = true;
@@ -560,6 +566,10 @@ namespace ELVOLIN
 						mvarWriteFrom = Conversions.ToSingle(dr["WriteFrom"]);
 						mvarWriteTo = Conversions.ToSingle(dr["WriteTo"]);
 						mvarWriteInc = Conversions.ToSingle(dr["WriteInc"]);
+						if (mvarWriteInc == 0f)
+						{
+							mvarWriteInc = 1f;
+						}
 						WriteDiscrete = Conversions.ToBoolean(dr["WriteDiscrete"]);
 						mvarWriteDiscreteString = Conversions.ToString(dr["WriteDiscreteString"]);
 						mvarAverages = Conversions.ToShort(dr["Averages"]);
@@ -568,6 +578,7 @@ namespace ELVOLIN
 						GraphDomain = Conversions.ToShort(dr["GraphDomain"]);
 						StartatZero = Conversions.ToBoolean(dr["StartAtZero"]);
 						mvarCycles = Conversions.ToShort(dr["Cycles"]);
+						dr.Close();
 					}
 					PreConditioning.RestoreParameters(TestID, Setup);
 					ChartOptions testChartOptions = TestChartOptions;

@@ -155,10 +155,12 @@ namespace ELVOLIN
 			int n;
 			float[] B;
 			short jmpCount;
-			float field;
+			float field = 0;
 			float total;
 			float scale;
 			float retainAngle = 0;
+			float wasWriteCurrent = 0;
+			bool hardwareSaved = false;
 			var FieldDescrete = new System.Collections.Generic.List<float>();
 			float[] mkrs;
 			int Dir;
@@ -208,7 +210,6 @@ namespace ELVOLIN
 				sw.Reset();
 				arg = 1;
 				PreConditioning.RunStress(ref arg);
-				colResults.Insert(0, cres);
 				cres.AddParameters(colParameters);
 				cres.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 				float retain = FieldFrom;
@@ -252,6 +253,7 @@ namespace ELVOLIN
 					UTILS.MyMesgBox(ref text, ref style, ref caption);
 					return;
 				}
+				colResults.Insert(0, cres);
 				// -- dual channel enhancement
 				if (modMain.FSBPresent)
 				{
@@ -262,7 +264,8 @@ namespace ELVOLIN
 					modMain.QSplitHDW.SetFieldAngle(ref temp, ref zero);
 					FieldAngle = temp;
 				}
-				float wasWriteCurrent = modMain.RIAHDW.WriteCurrent;
+				wasWriteCurrent = modMain.RIAHDW.WriteCurrent;
+				hardwareSaved = true;
 				modMain.RIAHDW.WriteCurrent = WriteCurrent;
 				arg = 1;
 				cres.AddResult(mynv.relInd, "", ref arg, false);
@@ -310,17 +313,6 @@ namespace ELVOLIN
 						points[jmpCount, 1] = points[jmpCount, 1] * scale;
 					}
 				}
-				modMain.RIAHDW.WriteCurrent = wasWriteCurrent;
-				if (modMain.FSBPresent)
-				{
-					modMain.QSplitHDW.SetField(ref field);
-					float zeroAngle = 0.0f;
-					modMain.QSplitHDW.SetFieldAngle(ref retainAngle, ref zeroAngle);
-				}
-				else
-				{
-					modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, field);
-				}
 				for (n = 0; n <= Information.UBound(points, 1); n++) {
 					cres.Data.Rows.Add(new object[]{points[n, 0], points[n, 1], points[n, 2]});
 				}
@@ -359,6 +351,19 @@ namespace ELVOLIN
 				//Get the error 
 				modMain.ExceptionHandler(e, ErrModID, "RunTest");
 			} finally {
+				if (hardwareSaved) {
+					modMain.RIAHDW.WriteCurrent = wasWriteCurrent;
+					if (modMain.FSBPresent)
+					{
+						modMain.QSplitHDW.SetField(ref field);
+						float zeroAngle = 0.0f;
+						modMain.QSplitHDW.SetFieldAngle(ref retainAngle, ref zeroAngle);
+					}
+					else
+					{
+						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, field);
+					}
+				}
 				arg = 2;
 				PreConditioning.RunStress(ref arg);
 				modMain.qst.Hardware.SensorsEnabled = true;
@@ -395,13 +400,14 @@ namespace ELVOLIN
 					mvarFieldAngle = Convert.ToSingle(dataRecordset["FieldAngle"]);
 					mvarFieldFrom = Convert.ToSingle(dataRecordset["FieldFrom"]);
 					mvarFieldTo = Convert.ToSingle(dataRecordset["FieldTo"]);
-					mvarFieldInc = Convert.ToSingle(dataRecordset["FieldInc"]);
+					FieldInc = Convert.ToSingle(dataRecordset["FieldInc"]);
 					FieldDiscrete = Convert.ToBoolean( dataRecordset["FieldDiscrete"]);
 					mvarFieldDiscreteString = Conversions.ToString(dataRecordset["FieldDiscreteString"]);
 					mvarAverages = Convert.ToInt16(dataRecordset["Averages"]);
 					ScaleOption = Convert.ToInt16(dataRecordset["ScaleOption"]);
 					mvarMarkers = Conversions.ToString(dataRecordset["CriticalField"]);
 					GraphDomain = Convert.ToInt16(dataRecordset["GraphDomain"]);
+					dataRecordset.Close();
 				}
 				//See if we have a stress to run also
 				PreConditioning.RestoreParameters( TestID, Setup);

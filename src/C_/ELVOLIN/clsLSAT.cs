@@ -335,6 +335,7 @@ namespace ELVOLIN
                         mvarField = Conversions.ToSingle(dbreader["Field"]);
 
                         NoSetParam = Conversions.ToBoolean(dbreader["PreconditioningOnly"]);
+                        dbreader.Close();
                     }
 
                     PreConditioning.RestoreParameters(TestID, Setup);

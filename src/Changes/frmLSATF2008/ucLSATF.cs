@@ -853,7 +853,9 @@ namespace ELVOLIN
 
         private void txtFirstPointDelay_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FirstPointDelay = float.Parse(txtFirstPointDelay.Text);
+            float firstPointDelay;
+            if (float.TryParse(txtFirstPointDelay.Text, out firstPointDelay))
+                ownertest.FirstPointDelay = firstPointDelay;
             txtFirstPointDelay.Text = Conversions.ToString(ownertest.FirstPointDelay);
         }
 
@@ -957,13 +959,17 @@ namespace ELVOLIN
 
         private void txtAngle_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldAngle = float.Parse(txtAngle.Text);
+            float fieldAngle;
+            if (float.TryParse(txtAngle.Text, out fieldAngle))
+                ownertest.FieldAngle = fieldAngle;
             txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
         }
 
         private void txtAverages_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.Averages = short.Parse(txtAverages.Text);
+            short averages;
+            if (short.TryParse(txtAverages.Text, out averages))
+                ownertest.Averages = averages;
             txtAverages.Text = Conversions.ToString(ownertest.Averages);
         }
 
@@ -981,25 +987,33 @@ namespace ELVOLIN
 
         private void txtFieldFrom_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldFrom = float.Parse(txtFieldFrom.Text);
+            float fieldFrom;
+            if (float.TryParse(txtFieldFrom.Text, out fieldFrom))
+                ownertest.FieldFrom = fieldFrom;
             txtFieldFrom.Text = Conversions.ToString(ownertest.FieldFrom);
         }
 
         private void txtFieldTo_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldTo = float.Parse(txtFieldTo.Text);
+            float fieldTo;
+            if (float.TryParse(txtFieldTo.Text, out fieldTo))
+                ownertest.FieldTo = fieldTo;
             txtFieldTo.Text = Conversions.ToString(ownertest.FieldTo);
         }
 
         private void txtInc_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.FieldInc = float.Parse(txtInc.Text);
+            float fieldInc;
+            if (float.TryParse(txtInc.Text, out fieldInc))
+                ownertest.FieldInc = fieldInc;
             txtInc.Text = Conversions.ToString(ownertest.FieldInc);
         }
 
         private void txtWriteCurrent_Leave(object eventSender, EventArgs eventArgs)
         {
-            ownertest.WriteCurrent = float.Parse(txtWriteCurrent.Text);
+            float writeCurrent;
+            if (float.TryParse(txtWriteCurrent.Text, out writeCurrent))
+                ownertest.WriteCurrent = writeCurrent;
             txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
         }
 

@@ -206,7 +206,7 @@ namespace ELVOLIN
         {
             try
             {
-                if (DataAr.Rows.Count < 1)
+                if (DataAr.Rows.Count < 2)
                 {
                     return 0;
                 }
