@@ -29,7 +29,7 @@ namespace ELVOLIN
 
 		private float mvarWriteTo;
 
-		private float mvarWriteInc;
+		private float mvarWriteInc = 1f;
 
 		private string mvarWriteDiscreteString;
 
@@ -565,11 +565,7 @@ namespace ELVOLIN
 						mvarFieldAngle = Conversions.ToSingle(dr["FieldAngle"]);
 						mvarWriteFrom = Conversions.ToSingle(dr["WriteFrom"]);
 						mvarWriteTo = Conversions.ToSingle(dr["WriteTo"]);
-						mvarWriteInc = Conversions.ToSingle(dr["WriteInc"]);
-						if (mvarWriteInc == 0f)
-						{
-							mvarWriteInc = 1f;
-						}
+						WriteInc = Conversions.ToSingle(dr["WriteInc"]);
 						WriteDiscrete = Conversions.ToBoolean(dr["WriteDiscrete"]);
 						mvarWriteDiscreteString = Conversions.ToString(dr["WriteDiscreteString"]);
 						mvarAverages = Conversions.ToShort(dr["Averages"]);
