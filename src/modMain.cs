@@ -219,7 +219,7 @@ namespace ELVOLIN
                 const int skipping = 0;
                 short j;
                 short loopTo = (short)(DataAr.Rows.Count - 1 - 1);
-                for (j = (short)skipping; j <= loopTo; j++)
+                for (j = skipping; j <= loopTo; j++)
                 {
                     {
                         var withBlock = DataAr.Rows[j];
@@ -282,7 +282,7 @@ namespace ELVOLIN
                 {
                     if ((xyvals[k, yIDX] * xyvals[k - 1, yIDX]) < 0.0f)
                     {
-                        m = (double)((xyvals[k, yIDX] - xyvals[k - 1, yIDX]) / (xyvals[k, xIdx] - xyvals[k - 1, xIdx]));
+                        m = (xyvals[k, yIDX] - xyvals[k - 1, yIDX]) / (xyvals[k, xIdx] - xyvals[k - 1, xIdx]);
                         double B1 = xyvals[k, yIDX] - m * xyvals[k, xIdx];
                         B[Ki, xIdx] = (float)(-B1 / m);
                         B[Ki, yIDX] = 0.0f;
@@ -329,7 +329,7 @@ namespace ELVOLIN
             string cData2;
             string cData1;
             string sSep;
-            if ((sDelim ?? "") == (@"" ?? ""))
+            if ((sDelim ?? "") == "")
             {
                 sSep = " ";
             }
@@ -351,8 +351,7 @@ namespace ELVOLIN
             }
 
             sLine = cData2;
-            string ParseNext = cData1;
-            return ParseNext;
+            return cData1;
         }
 
         public static void ArrayCopy<T>(T[] src, ref T[] dest)
@@ -438,10 +437,9 @@ namespace ELVOLIN
             float[] tmpXData;
             float[] RplXData;
             float[] RplYData;
-            int gg;
+            int subsIdx;
             float zero;
-            skipping = -1;
-            skipping = SubsetRsltCrossRef.FindIndex(r => (object)r == (object)rslt);
+            skipping = SubsetRsltCrossRef.FindIndex(r => r == rslt);
             if (skipping < 0)
             {
                 if (SubsetRsltCrossRef.Count == 0)
@@ -466,24 +464,24 @@ namespace ELVOLIN
                 if (MultipleResultsExist)
                 {
                     PointsCombined = grf.PeData.Points; //save the value before it changes
-                    tmpYData = new float[(grf.PeData.Points * grf.PeData.Subsets - 1) + 1];
-                    tmpXData = new float[Information.UBound(tmpYData, 1) + 1];
-                    Gigasoft.ProEssentials.Api.PEvgetW(grf.PeSpecial.HObject, XDataPointsProp, tmpYData);
-                    Gigasoft.ProEssentials.Api.PEvgetW(grf.PeSpecial.HObject, YDataPointsProp, tmpXData);
+                    tmpXData = new float[(grf.PeData.Points * grf.PeData.Subsets - 1) + 1];
+                    tmpYData = new float[Information.UBound(tmpXData, 1) + 1];
+                    Gigasoft.ProEssentials.Api.PEvgetW(grf.PeSpecial.HObject, XDataPointsProp, tmpXData);
+                    Gigasoft.ProEssentials.Api.PEvgetW(grf.PeSpecial.HObject, YDataPointsProp, tmpYData);
                     grf.PeData.Points = 1 + Information.UBound(XData, 1);
                     Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, XDataPointsProp, 0, grf.PeData.Points * grf.PeData.Subsets, 0, ref NullXPnt);
                     Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, YDataPointsProp, 0, grf.PeData.Points * grf.PeData.Subsets, 0, ref NullPnt);
                     RplXData = new float[grf.PeData.Points - 1 + 1];
                     RplYData = new float[Information.UBound(RplXData, 1) + 1];
                     var loopTo = grf.PeData.Subsets - 1;
-                    for (gg = 0; gg <= loopTo; gg++)
+                    for (subsIdx = 0; subsIdx <= loopTo; subsIdx++)
                     {
-                        Array.ConstrainedCopy(tmpYData, gg * PointsCombined, RplXData, 0, PointsCombined);
-                        Array.ConstrainedCopy(tmpXData, gg * PointsCombined, RplYData, 0, PointsCombined);
+                        Array.ConstrainedCopy(tmpXData, subsIdx * PointsCombined, RplXData, 0, PointsCombined);
+                        Array.ConstrainedCopy(tmpYData, subsIdx * PointsCombined, RplYData, 0, PointsCombined);
                         zero = 0f;
-                        Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, XDataPointsProp, grf.PeData.Points * gg, PointsCombined, RplXData, ref zero);
+                        Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, XDataPointsProp, grf.PeData.Points * subsIdx, PointsCombined, RplXData, ref zero);
                         zero = 0f;
-                        Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, YDataPointsProp, grf.PeData.Points * gg, PointsCombined, RplYData, ref zero);
+                        Gigasoft.ProEssentials.Api.PEvsetEx(grf.PeSpecial.HObject, YDataPointsProp, grf.PeData.Points * subsIdx, PointsCombined, RplYData, ref zero);
                     }
                 }
                 else
