@@ -6,7 +6,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 using Quasi97;
-using ELVOLIN;
 
 namespace ELVOLIN
 {
@@ -32,17 +31,13 @@ namespace ELVOLIN
 
         public static string GetSchRev(string fld)
         {
-            string _res, _tempRes;
             string _DLMS;
             string _fld = fld;
 
             _DLMS = "-";
-            _tempRes = modMain.ParseNext(ref _fld, ref _DLMS);
+            modMain.ParseNext(ref _fld, ref _DLMS);
             _DLMS = "-";
-            _tempRes = modMain.ParseNext(ref _fld, ref _DLMS);
-            _res = _tempRes;
-
-            return _res;
+            return modMain.ParseNext(ref _fld, ref _DLMS);
 
         } //END Function GetSchRev
 
@@ -61,9 +56,7 @@ namespace ELVOLIN
 
             else
             {
-                int _resp;
-                _resp = modMain.qst.UserMsgBox(Prompt, (int) style, title, 0);
-                _result = (MsgBoxResult) _resp;
+                _result = (MsgBoxResult) modMain.qst.UserMsgBox(Prompt, (int) style, title, 0);
             }
 
             return _result;
