@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.Devices;
@@ -27,10 +26,9 @@ namespace ELVOLIN.My.Resources
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager manager = new ResourceManager("ELVOLIN.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = manager;
+					resourceMan = new ResourceManager("ELVOLIN.Resources", typeof(Resources).Assembly);
 				}
-				return Resources.resourceMan;
+				return resourceMan;
 			}
 		}
 
@@ -39,11 +37,11 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				return Resources.resourceCulture;
+				return resourceCulture;
 			}
 			set
 			{
-				Resources.resourceCulture = value;
+				resourceCulture = value;
 			}
 		}
 
@@ -51,8 +49,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("cabinet", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("cabinet", resourceCulture);
 			}
 		}
 
@@ -60,8 +57,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("checked", Resources.resourceCulture));
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("checked", resourceCulture);
 			}
 		}
 
@@ -69,8 +65,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("cycet", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("cycet", resourceCulture);
 			}
 		}
 
@@ -78,8 +73,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("DRIVE08B", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("DRIVE08B", resourceCulture);
 			}
 		}
 
@@ -87,8 +81,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("lfrt", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("lfrt", resourceCulture);
 			}
 		}
 
@@ -96,8 +89,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("lsat", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("lsat", resourceCulture);
 			}
 		}
 
@@ -105,8 +97,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("lsatf", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("lsatf", resourceCulture);
 			}
 		}
 
@@ -114,8 +105,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("lsati", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("lsati", resourceCulture);
 			}
 		}
 
@@ -123,8 +113,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("mmt", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("mmt", resourceCulture);
 			}
 		}
 
@@ -132,8 +121,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("tmft", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("tmft", resourceCulture);
 			}
 		}
 
@@ -141,8 +129,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("unchecked", Resources.resourceCulture));
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("unchecked", resourceCulture);
 			}
 		}
 
@@ -150,8 +137,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("WriterRes", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("WriterRes", resourceCulture);
 			}
 		}
 
@@ -159,8 +145,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("WRTMsetup", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("WRTMsetup", resourceCulture);
 			}
 		}
 
@@ -168,8 +153,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("yat", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("yat", resourceCulture);
 			}
 		}
 
@@ -177,8 +161,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("yats", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("yats", resourceCulture);
 			}
 		}
 
@@ -186,8 +169,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("ydt", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("ydt", resourceCulture);
 			}
 		}
 
@@ -195,8 +177,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("yhdft", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("yhdft", resourceCulture);
 			}
 		}
 
@@ -204,8 +185,7 @@ namespace ELVOLIN.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(Resources.ResourceManager.GetObject("yhdit", Resources.resourceCulture));
-				return (Icon)@object;
+				return (Icon)ResourceManager.GetObject("yhdit", resourceCulture);
 			}
 		}
 	}
