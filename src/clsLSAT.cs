@@ -40,8 +40,7 @@ namespace ELVOLIN
         {
             get
             {
-                float WriteCurrent = mvarWriteCurrent;
-                return WriteCurrent;
+                return mvarWriteCurrent;
             }
 
             set
@@ -60,8 +59,7 @@ namespace ELVOLIN
         {
             get
             {
-                float Field = mvarField;
-                return Field;
+                return mvarField;
             }
 
             set
@@ -80,8 +78,7 @@ namespace ELVOLIN
         {
             get
             {
-                short Samples = mvarSamples;
-                return Samples;
+                return mvarSamples;
             }
 
             set
@@ -114,13 +111,11 @@ namespace ELVOLIN
 
         public bool ValidateTestParameters()
         {
-            bool ValidateTestParametersRet = default;
             Field = Field;
             WriteCurrent = WriteCurrent;
             Samples = Samples;
 
-            ValidateTestParametersRet = true;
-            return ValidateTestParametersRet;
+            return true;
         }
 
         public override void RunTest()
