@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using static Quasi97.clsTestParam;
 
 namespace ELVOLIN
 {
@@ -433,16 +432,13 @@ namespace ELVOLIN
                     var withBlock = colParameters;
                     object argOwner = this;
                     Type argType = Samples.GetType();
-                    var argDelegateCls = default(iValConverter);
-                    withBlock.Add(new clsTestParam("Samples", "Samples", ref argOwner, ref argType, true, true, null, argDelegateCls));
+                    withBlock.Add(new clsTestParam("Samples", "Samples", ref argOwner, ref argType, true, true, null, null));
                     argOwner = this;
                     argType = Field.GetType();
-                    var argDelegateCls1 = default(iValConverter);
-                    withBlock.Add(new clsTestParam("Field (Oe)", "Field", ref argOwner, ref argType, true, true, null, argDelegateCls1));
+                    withBlock.Add(new clsTestParam("Field (Oe)", "Field", ref argOwner, ref argType, true, true, null, null));
                     argOwner = this;
                     argType = WriteCurrent.GetType();
-                    var argDelegateCls2 = default(iValConverter);
-                    withBlock.Add(new clsTestParam("Write Current (mA)", "WriteCurrent", ref argOwner, ref argType, true, true, null, argDelegateCls2));
+                    withBlock.Add(new clsTestParam("Write Current (mA)", "WriteCurrent", ref argOwner, ref argType, true, true, null, null));
                 }
             }
             catch (Exception ex)
