@@ -64,7 +64,7 @@ namespace ELVOLIN
             set
             {
                 float NewValue = value;
-                if (UTILS.ValidateItem(ref NewValue, (float)-modMain.qst.SystemParameters.MaximumField, (float)modMain.qst.SystemParameters.MaximumField, "Field"))
+                if (UTILS.ValidateItem(ref NewValue, -modMain.qst.SystemParameters.MaximumField, modMain.qst.SystemParameters.MaximumField, "Field"))
                 {
                     mvarField = NewValue;
                 }
@@ -133,7 +133,7 @@ namespace ELVOLIN
                     return;
                 }
 
-                if (Operators.CompareString(TestID, "RIA-2008 Setup", false) == 0 & (object)modMain.qst.CurTestParameters == (object)this & !OverrideOption)
+                if (Operators.CompareString(TestID, "RIA-2008 Setup", false) == 0 & modMain.qst.CurTestParameters == this & !OverrideOption)
                 {
                     string argmsg = "This is ELVOLIN Setup. It can only be used by other ELVOLIN tests.";
                     var argstyle = MsgBoxStyle.OkOnly;
@@ -256,7 +256,7 @@ namespace ELVOLIN
                     short loopTo = checked((short)Information.UBound(meas, 1));
                     for (i = 0; i <= loopTo; i++)
                     {
-                        NewRow = new object[] { i + 1, meas[(int)i] - Offset };
+                        NewRow = new object[] { i + 1, meas[i] - Offset };
                         withBlock3.Add(NewRow);
                     }
                 }
