@@ -133,7 +133,7 @@ namespace ELVOLIN
                     return;
                 }
 
-                if (Operators.CompareString(TestID, "RIA-2008 Setup", false) == 0 & modMain.qst.CurTestParameters == this & !OverrideOption)
+                if (Operators.CompareString(TestID, modMain.LSAT_Special, false) == 0 & modMain.qst.CurTestParameters == this & !OverrideOption)
                 {
                     string argmsg = "This is ELVOLIN Setup. It can only be used by other ELVOLIN tests.";
                     var argstyle = MsgBoxStyle.OkOnly;
@@ -183,7 +183,7 @@ namespace ELVOLIN
                 modMain.qst.GetMainModNew.PreHeatTimerJoin();
 
                 // clear the results from chart if AutoClear is checked, if Setup test do it anyway
-                if (modMain.qst.OptionsParameters.AutoClearResults | Operators.CompareString(TestID, "RIA-2008 Setup", false) == 0)
+                if (modMain.qst.OptionsParameters.AutoClearResults | Operators.CompareString(TestID, modMain.LSAT_Special, false) == 0)
                 {
                     ClearResults();
                 }
@@ -275,7 +275,7 @@ namespace ELVOLIN
                 argQ = this;
                 R.AddInfo(ref argQ, t.ElapsedTimems() / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
                 RaiseNewInfoAvailable();
-                if (!modMain.qst.QuasiParameters.AbortTest & DBptr is object & (Operators.CompareString(TestID, "RIA-2008 Setup", false) != 0 | OverrideOption) && !modMain.qst.QuasiParameters.ProductionMode)
+                if (!modMain.qst.QuasiParameters.AbortTest & DBptr is object & (Operators.CompareString(TestID, modMain.LSAT_Special, false) != 0 | OverrideOption) && !modMain.qst.QuasiParameters.ProductionMode)
                 {
                     object argTest = this;
                     modMain.qst.QuasiParameters.LogResults(ref argTest);
@@ -335,7 +335,7 @@ namespace ELVOLIN
                     PreConditioning.RestoreParameters(TestID, Setup);
                     string argTestID = TestID;
                     TestChartOptions.RestoreParameters(ref argTestID, ref Setup);
-                    if (Operators.CompareString(TestID, "RIA-2008 Setup", false) != 0)
+                    if (Operators.CompareString(TestID, modMain.LSAT_Special, false) != 0)
                     {
                         argTestID = TestID;
                         string argDefault = Conversions.ToString(0);
@@ -472,7 +472,7 @@ namespace ELVOLIN
         {
             get
             {
-                if (Operators.CompareString(TestID, "RIA-2008 Setup", false) == 0)
+                if (Operators.CompareString(TestID, modMain.LSAT_Special, false) == 0)
                 {
                     return 0;
                 }

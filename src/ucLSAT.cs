@@ -481,7 +481,7 @@ namespace ELVOLIN
 				if (OwnerTest == null)
 					return ;
 				
-				if (!OwnerTest.TestID.Equals("RIA-2008 Setup", StringComparison.Ordinal))
+				if (!OwnerTest.TestID.Equals(modMain.LSAT_Special, StringComparison.Ordinal))
 				{
 					this.grfdata.PeString.MainTitle = OwnerTest.UserName + " - Inductance Saturation Test";
 				}
@@ -516,7 +516,7 @@ namespace ELVOLIN
 			try
 			{
 				
-				if (OwnerTest.TestID.Equals("RIA-2008 Setup", StringComparison.Ordinal))
+				if (OwnerTest.TestID.Equals(modMain.LSAT_Special, StringComparison.Ordinal))
 				{
 					lblTheshold.Text = "Saturation Field (Oe)";
 				}
