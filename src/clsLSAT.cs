@@ -209,11 +209,11 @@ namespace ELVOLIN
                 if (!NoSetParam)
                 {
                     WriteCurrentWas = modMain.RIAHDW.WriteCurrent;
-                    modMain.QSplitHDW.GetFieldAngle(ref FieldMagWas, ref FieldAngWas);
+                    modMain.QSplitHDW.GetFieldAngle(ref FieldAngWas, ref FieldMagWas);
                     modMain.RIAHDW.WriteCurrent = WriteCurrent;
-                    FieldAngWas = 0f;
-                    float argZeroMag = 0f;
-                    modMain.QSplitHDW.SetFieldAngle(ref argZeroMag, ref FieldAngWas);
+                    FieldMagWas = 0f;
+                    float argZeroAngle = 0f;
+                    modMain.QSplitHDW.SetFieldAngle(ref argZeroAngle, ref FieldMagWas);
                     float argField = Field;
                     modMain.QSplitHDW.SetField(ref argField);
                     Field = argField;
@@ -234,8 +234,8 @@ namespace ELVOLIN
                         withBlock2.DefaultField = argDefaultField;
                     }
 
-                    FieldAngWas = 0f;
-                    modMain.QSplitHDW.SetFieldAngle(ref FieldMagWas, ref FieldAngWas);
+                    FieldMagWas = 0f;
+                    modMain.QSplitHDW.SetFieldAngle(ref FieldAngWas, ref FieldMagWas);
                     modMain.RIAHDW.WriteCurrent = WriteCurrentWas;
                     FieldSetWas = false;
                 }
@@ -291,8 +291,8 @@ namespace ELVOLIN
                 if (!NoSetParam && FieldSetWas)
                 {
                     modMain.RIAHDW.WriteCurrent = WriteCurrentWas;
-                    FieldAngWas = 0f;
-                    modMain.QSplitHDW.SetFieldAngle(ref FieldMagWas, ref FieldAngWas);
+                    FieldMagWas = 0f;
+                    modMain.QSplitHDW.SetFieldAngle(ref FieldAngWas, ref FieldMagWas);
                 }
 
                 short argEndStep = 2;
