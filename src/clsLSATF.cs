@@ -46,8 +46,7 @@ namespace ELVOLIN
 		}
 		public short Averages {
 			get {
-				short Averages = mvarAverages;
-				return Averages;
+				return mvarAverages;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, (short)1, (short)250, "Averages")) {
@@ -62,8 +61,7 @@ namespace ELVOLIN
 		}
 		public float FieldFrom {
 			get {
-				float FieldFrom = mvarFieldFrom;
-				return FieldFrom;
+				return mvarFieldFrom;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, modMain.qst.QSTHardware.MinField, modMain.qst.QSTHardware.MaxField, "FieldFrom")) {
@@ -73,8 +71,7 @@ namespace ELVOLIN
 		}
 		public float FieldTo {
 			get {
-				float FieldTo = mvarFieldTo;
-				return FieldTo;
+				return mvarFieldTo;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, (float)modMain.qst.QSTHardware.MinField, (float)modMain.qst.QSTHardware.MaxField, "FieldFrom")) {
@@ -84,8 +81,7 @@ namespace ELVOLIN
 		}
 		public float FieldInc {
 			get {
-				float FieldInc = mvarFieldInc;
-				return FieldInc;
+				return mvarFieldInc;
 			}
 			set {
 				if (value == 0) {
@@ -101,15 +97,13 @@ namespace ELVOLIN
 		}
 		public string FieldDiscreteString {
 			get {
-				string FieldDiscreteString = mvarFieldDiscreteString;
-				return FieldDiscreteString;
+				return mvarFieldDiscreteString;
 			}
 			set { mvarFieldDiscreteString = value; }
 		}
 		public float WriteCurrent {
 			get {
-				float WriteCurrent = mvarWriteCurrent;
-				return WriteCurrent;
+				return mvarWriteCurrent;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "WriteCurrent")) {
@@ -119,8 +113,7 @@ namespace ELVOLIN
 		}
 		public float FieldAngle {
 			get {
-				float FieldAngle = mvarFieldAngle;
-				return FieldAngle;
+				return mvarFieldAngle;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, (float)modMain.QSplitHDW.MinAngle, (float)modMain.QSplitHDW.MaxAngle, "FieldAngle")) {
@@ -139,15 +132,13 @@ namespace ELVOLIN
 		}
 		public bool ValidateTestParameters()
 		{
-			bool ValidateTestParameters = false;
 			WriteCurrent = WriteCurrent;
 			Averages = Averages;
             if (modMain.FSBPresent)
             {
                 FieldAngle = FieldAngle;
             }
-			ValidateTestParameters = true;
-			return ValidateTestParameters;
+			return true;
 		}
 		public override void RunTest()
 		{
