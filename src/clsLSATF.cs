@@ -74,7 +74,7 @@ namespace ELVOLIN
 				return mvarFieldTo;
 			}
 			set {
-				if (UTILS.ValidateItem(ref value, (float)modMain.qst.QSTHardware.MinField, (float)modMain.qst.QSTHardware.MaxField, "FieldFrom")) {
+				if (UTILS.ValidateItem(ref value, modMain.qst.QSTHardware.MinField, modMain.qst.QSTHardware.MaxField, "FieldFrom")) {
 					mvarFieldTo = value;
 				}
 			}
@@ -233,7 +233,7 @@ namespace ELVOLIN
 					float inc = System.Math.Abs(FieldInc);
 
 					while ((Dir > 0 & FieldFrom + (Dir * jmpCount) * inc <= FieldTo) | (Dir < 0 & FieldFrom + (Dir * jmpCount) * inc >= FieldTo)) {
-						FieldDescrete.Add(FieldFrom + ((int)(Dir * jmpCount)) * inc);
+						FieldDescrete.Add(FieldFrom + (Dir * jmpCount) * inc);
 						jmpCount = checked((short)(jmpCount + 1));
 					}
 				}
@@ -265,15 +265,15 @@ namespace ELVOLIN
 				points = new float[FieldDescrete.Count,3];
 				for (jmpCount = 0; jmpCount <= FieldDescrete.Count - 1; jmpCount++) {
 					// -- dual channel enhancement
-					var tempField = FieldDescrete[(int)jmpCount];
+					var tempField = FieldDescrete[jmpCount];
 					if (modMain.FSBPresent)
 					{
 						modMain.QSplitHDW.SetField(ref tempField);
-						FieldDescrete[(int)jmpCount] = tempField;
+						FieldDescrete[jmpCount] = tempField;
 					}
 					else
 					{
-						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, FieldDescrete[(int)jmpCount]);
+						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, FieldDescrete[jmpCount]);
 					}
 					if (jmpCount == 0)
 						UTILS.gTimer.Wait(FirstPointDelay);
@@ -284,8 +284,8 @@ namespace ELVOLIN
 					for (var i = 0; i <= Information.UBound(B, 1); i++) {
 						total += B[i];
 					}
-					points[(int)jmpCount, 0] = FieldDescrete[(int)jmpCount];
-					points[(int)jmpCount, 1] = total / (Information.UBound(B, 1) + 1) - offset;
+					points[jmpCount, 0] = FieldDescrete[jmpCount];
+					points[jmpCount, 1] = total / (Information.UBound(B, 1) + 1) - offset;
 				}
                 if (ScaleOption > 0) {
 					Dir = 0;
@@ -329,7 +329,7 @@ namespace ELVOLIN
 					modMain.qst.GradingParameters.GradeTestNet(ref me, 0);
 				}
 				me = this;
-				cres.AddInfo(ref me, (float)sw.ElapsedTimems()/1000.0f, ref modMain.qst.QuasiParameters.CurInfo);
+				cres.AddInfo(ref me, sw.ElapsedTimems()/1000.0f, ref modMain.qst.QuasiParameters.CurInfo);
 
                 RaiseNewInfoAvailable();
                 
