@@ -203,8 +203,6 @@ namespace ELVOLIN
 				PreConditioning.RunStress(ref arg);
 				cres.AddParameters(colParameters);
 				cres.AddStressParameters(ref PreConditioning, PreConditioning.ID);
-				float retain = FieldFrom;
-				float retainTo = FieldTo;
 
 				arg = 3;
 				PreConditioning.RunStress(ref arg);
@@ -277,9 +275,8 @@ namespace ELVOLIN
 					}
 					if (jmpCount == 0)
 						UTILS.gTimer.Wait(FirstPointDelay);
-					var temp2 = new float[mvarAverages];
-					modMain.RIAHDW.Measure(ref mvarAverages, ref temp2);
-					B = temp2;
+					B = new float[mvarAverages];
+					modMain.RIAHDW.Measure(ref mvarAverages, ref B);
 					total = 0;
 					for (var i = 0; i <= Information.UBound(B, 1); i++) {
 						total += B[i];
