@@ -144,7 +144,7 @@ namespace ELVOLIN
 		{
             var sw = new Quasi97.CStopWatchMM();
 			int n;
-			float[] B;
+			float[] readings;
 			short jmpCount;
 			float field = 0;
 			float total;
@@ -152,7 +152,7 @@ namespace ELVOLIN
 			float retainAngle = 0;
 			float wasWriteCurrent = 0;
 			bool hardwareSaved = false;
-			var FieldDescrete = new System.Collections.Generic.List<float>();
+			var fieldPoints = new System.Collections.Generic.List<float>();
 			float[] mkrs;
 			int Dir;
 			float[,] points;
@@ -222,7 +222,7 @@ namespace ELVOLIN
 					string dfields = FieldDiscreteString;
 					while (Strings.Len(dfields) > 0) {
 						string delim = ";";
-						FieldDescrete.Add(float.Parse(modMain.ParseNext(ref dfields, ref delim)));
+						fieldPoints.Add(float.Parse(modMain.ParseNext(ref dfields, ref delim)));
 					}
 				} else {
 					if (FieldTo >= FieldFrom)
@@ -231,11 +231,11 @@ namespace ELVOLIN
 					float inc = System.Math.Abs(FieldInc);
 
 					while ((Dir > 0 & FieldFrom + (Dir * jmpCount) * inc <= FieldTo) | (Dir < 0 & FieldFrom + (Dir * jmpCount) * inc >= FieldTo)) {
-						FieldDescrete.Add(FieldFrom + (Dir * jmpCount) * inc);
+						fieldPoints.Add(FieldFrom + (Dir * jmpCount) * inc);
 						jmpCount = checked((short)(jmpCount + 1));
 					}
 				}
-				if (FieldDescrete.Count == 0) {
+				if (fieldPoints.Count == 0) {
 					text = "you must specify the descrete parameters";
 					style = MsgBoxStyle.OkOnly;
 					caption = "ELVOLIN";
@@ -260,29 +260,29 @@ namespace ELVOLIN
 				cres.AddResult(mynv.relInd, "", ref arg, false);
 				arg = 1;
 				cres.AddResult(mynv.rhSlope, "", ref arg, false);
-				points = new float[FieldDescrete.Count,3];
-				for (jmpCount = 0; jmpCount <= FieldDescrete.Count - 1; jmpCount++) {
+				points = new float[fieldPoints.Count,3];
+				for (jmpCount = 0; jmpCount <= fieldPoints.Count - 1; jmpCount++) {
 					// -- dual channel enhancement
-					var tempField = FieldDescrete[jmpCount];
+					var tempField = fieldPoints[jmpCount];
 					if (modMain.FSBPresent)
 					{
 						modMain.QSplitHDW.SetField(ref tempField);
-						FieldDescrete[jmpCount] = tempField;
+						fieldPoints[jmpCount] = tempField;
 					}
 					else
 					{
-						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, FieldDescrete[jmpCount]);
+						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, fieldPoints[jmpCount]);
 					}
 					if (jmpCount == 0)
 						UTILS.gTimer.Wait(FirstPointDelay);
-					B = new float[mvarAverages];
-					modMain.RIAHDW.Measure(ref mvarAverages, ref B);
+					readings = new float[mvarAverages];
+					modMain.RIAHDW.Measure(ref mvarAverages, ref readings);
 					total = 0;
-					for (var i = 0; i <= Information.UBound(B, 1); i++) {
-						total += B[i];
+					for (var i = 0; i <= Information.UBound(readings, 1); i++) {
+						total += readings[i];
 					}
-					points[jmpCount, 0] = FieldDescrete[jmpCount];
-					points[jmpCount, 1] = total / (Information.UBound(B, 1) + 1) - offset;
+					points[jmpCount, 0] = fieldPoints[jmpCount];
+					points[jmpCount, 1] = total / (Information.UBound(readings, 1) + 1) - offset;
 				}
                 if (ScaleOption > 0) {
 					Dir = 0;
