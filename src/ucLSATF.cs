@@ -929,7 +929,7 @@ namespace ELVOLIN
             {
                 ownertest.RestoreParameters();
                 txtAverages.Text = Conversions.ToString(ownertest.Averages);
-                cmbGraph.SelectedIndex = (int)ownertest.GraphDomain;
+                cmbGraph.SelectedIndex = ownertest.GraphDomain;
                 txtFieldFrom.Text = Conversions.ToString(ownertest.FieldFrom);
                 txtFieldTo.Text = Conversions.ToString(ownertest.FieldTo);
                 txtInc.Text = Conversions.ToString(ownertest.FieldInc);
@@ -939,7 +939,7 @@ namespace ELVOLIN
                 txtWriteCurrent.Text = Conversions.ToString(ownertest.WriteCurrent);
                 txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
                 chkRescale.Checked = (ownertest.ScaleOption != 0);
-                cmbGraph.SelectedIndex = (int)ownertest.GraphDomain;
+                cmbGraph.SelectedIndex = ownertest.GraphDomain;
                 txtAngle.Enabled = !(modMain.gNormalNotEditMode & !modMain.FSBPresent);
                 lblFieldAngle.Enabled = !(modMain.gNormalNotEditMode & !modMain.FSBPresent);
                 cmdChartControl.Checked = ownertest.TestChartOptions.xon | ownertest.TestChartOptions.yon;
