@@ -905,7 +905,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucLSATF:", "form_activate");
+                modMain.ExceptionHandler(ex, ErrModID, "form_activate");
             }
         }
 
@@ -953,7 +953,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucLSATF:", "form_load");
+                modMain.ExceptionHandler(ex, ErrModID, "form_load");
             }
         }
 
@@ -1039,7 +1039,7 @@ namespace ELVOLIN
 
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucLSATF:", "RunTimeInit");
+                modMain.ExceptionHandler(ex, ErrModID, "RunTimeInit");
             }
         }
 
