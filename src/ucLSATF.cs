@@ -1031,7 +1031,6 @@ namespace ELVOLIN
                 gp.PeGrid.Configure.AutoMinMaxPadding = 5;
                 gp.PeString.XAxisLabel = "Field (Oe)";
                 gp.PeString.YAxisLabel = "Relative Inductance rH";
-                gp = null;
                 var gr = grdStats;
                 clsQSTTestNET.RefreshStatColumns(ref gr, ownertest.StatsToHide);
                 grdStats = gr;
