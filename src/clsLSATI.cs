@@ -86,8 +86,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				string result = mvarMarkers;
-				return result;
+				return mvarMarkers;
 			}
 			set
 			{
@@ -232,8 +231,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float result = mvarField;
-				return result;
+				return mvarField;
 			}
 			set
 			{
@@ -273,15 +271,13 @@ namespace ELVOLIN
 
 		public bool ValidateTestParameters()
 		{
-			bool result = false;
 			Field = Field;
 			Averages = Averages;
 			if (modMain.FSBPresent)
 			{
 				FieldAngle = FieldAngle;
 			}
-			result = true;
-			return result;
+			return true;
 		}
 
 		public override void RunTest()
