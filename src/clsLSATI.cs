@@ -90,14 +90,12 @@ namespace ELVOLIN
 			}
 			set
 			{
-				string text = value;
 				char[] separator = new[] { ';' };
-				string[] array = text.Split(separator);
-				int num = 0;
+				string[] array = value.Split(separator);
 				int num2 = Information.UBound(array, 1);
 				checked
 				{
-					for (int i = num; i <= num2; i++)
+					for (int i = 0; i <= num2; i++)
 					{
 						string percent = "%";
 						array[i] = modMain.ParseNext(ref array[i], ref percent);
@@ -307,7 +305,6 @@ namespace ELVOLIN
 						columns.Add("Write Current mA", typeof(float));
 						columns.Add("Relative Inductance rH", typeof(float));
 						columns.Add("rH Slope", typeof(float));
-						columns = null;
 						string testId = TestID;
 						short initMode = -1;
 						modMain.qst.Normalization.InitTest(ref testId, ref initMode);
@@ -462,9 +459,8 @@ namespace ELVOLIN
 						short xColumn = 1;
 						short yColumn = 2;
 						modMain.CalculateSlope(ref ResultNET.Data, ref slopeStart, ref xColumn, ref yColumn);
-						string name = "Data";
 						int statsParam = 1;
-						ResultNET.CalcStats(name, ref statsParam);
+						ResultNET.CalcStats("Data", ref statsParam);
 						RaiseNewDataAvailable(colResults.Count, 1 + GraphDomain, -1);
 						for (int index = 0; index <= Information.UBound(criticalValues, 1); index++)
 						{
@@ -479,18 +475,15 @@ namespace ELVOLIN
 						clsQSTTestNET self = this;
 						if (DBptr != null)
 						{
-							Quasi97.Grading gradingParameters = modMain.qst.GradingParameters;
-							gradingParameters.GradeTestNet(ref self, 0);
+							modMain.qst.GradingParameters.GradeTestNet(ref self, 0);
 						}
 						self = this;
-						float elapsedTimems = (float)CStopWatchMM.ElapsedTimems();
-						ResultNET.AddInfo(ref self, elapsedTimems / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
+						ResultNET.AddInfo(ref self, CStopWatchMM.ElapsedTimems() / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
 						RaiseNewInfoAvailable();
 						if (!modMain.qst.QuasiParameters.AbortTest & DBptr != null && !modMain.qst.QuasiParameters.ProductionMode)
 						{
-							QuasiCls quasiParameters = modMain.qst.QuasiParameters;
 							object logTarget = this;
-							quasiParameters.LogResults(ref logTarget, 1, 1, 1);
+							modMain.qst.QuasiParameters.LogResults(ref logTarget, 1, 1, 1);
 						}
 					}
 					catch (Exception ex)
@@ -573,9 +566,8 @@ namespace ELVOLIN
 						dr.Close();
 					}
 					PreConditioning.RestoreParameters(TestID, Setup);
-					ChartOptions testChartOptions = TestChartOptions;
 					string testId = TestID;
-					testChartOptions.RestoreParameters(ref testId, ref Setup);
+					TestChartOptions.RestoreParameters(ref testId, ref Setup);
 					testId = TestID;
 					string defaultValue = Conversions.ToString(0);
 					string variableName = modMain.GLSATest.RegisteredAdaptiveVariableName;
