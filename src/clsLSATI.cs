@@ -59,7 +59,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				return (int)mvarCycles;
+				return mvarCycles;
 			}
 			set
 			{
@@ -343,9 +343,9 @@ namespace ELVOLIN
 						{
 							direction = ((!(WriteTo >= WriteFrom)) ? ((short)(-1)) : ((short)1));
 							int step = 0;
-							while (direction > 0 & WriteFrom + (float)direction * (float)step * System.Math.Abs(WriteInc) <= WriteTo | direction < 0 & WriteFrom + (float)direction * (float)step * System.Math.Abs(WriteInc) >= WriteTo)
+							while (direction > 0 & WriteFrom + direction * (float)step * System.Math.Abs(WriteInc) <= WriteTo | direction < 0 & WriteFrom + direction * (float)step * System.Math.Abs(WriteInc) >= WriteTo)
 							{
-								writeCurrents.Add(WriteFrom + (float)step * System.Math.Abs(WriteInc) * (float)direction);
+								writeCurrents.Add(WriteFrom + step * System.Math.Abs(WriteInc) * direction);
 								step++;
 							}
 						}
@@ -384,9 +384,9 @@ namespace ELVOLIN
 						{
 							modMain.RIAHDW.WriteCurrent = 0f;
 						}
-						else if (System.Math.Abs(writeCurrents[0] - (float)(5 * direction)) < modMain.RIAHDW.MaxBias())
+						else if (System.Math.Abs(writeCurrents[0] - 5 * direction) < modMain.RIAHDW.MaxBias())
 						{
-							modMain.RIAHDW.WriteCurrent = writeCurrents[0] - (float)(5 * direction);
+							modMain.RIAHDW.WriteCurrent = writeCurrents[0] - 5 * direction;
 						}
 						else
 						{
