@@ -111,7 +111,7 @@ namespace ELVOLIN
                 txtField.Text = Conversions.ToString(ownertest.Field);
                 txtAngle.Text = Conversions.ToString(ownertest.FieldAngle);
                 chkRescale.Checked = ownertest.ScaleOption != 0;
-                cmbGraph.SelectedIndex = (int)ownertest.GraphDomain;
+                cmbGraph.SelectedIndex = ownertest.GraphDomain;
                 chkStartatZero.Checked = ownertest.StartatZero;
                 txtWriteFrom.Text = Conversions.ToString(ownertest.WriteFrom);
                 txtWriteInc.Text = Conversions.ToString(ownertest.WriteInc);
