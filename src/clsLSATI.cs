@@ -455,10 +455,10 @@ namespace ELVOLIN
 							ResultNET.Data.Rows.Add(points[index, 0], points[index, 1]);
 						}
 						float[] criticalValues = modMain.FindMarkers(ref mvarMarkers, ref ResultNET.Data);
-						short slopeStart = 0;
-						short xColumn = 1;
-						short yColumn = 2;
-						modMain.CalculateSlope(ref ResultNET.Data, ref slopeStart, ref xColumn, ref yColumn);
+						short xColumn = 0;
+						short yColumn = 1;
+						short slopeColumn = 2;
+						modMain.CalculateSlope(ref ResultNET.Data, ref xColumn, ref yColumn, ref slopeColumn);
 						int statsParam = 1;
 						ResultNET.CalcStats("Data", ref statsParam);
 						RaiseNewDataAvailable(colResults.Count, 1 + GraphDomain, -1);
