@@ -344,8 +344,8 @@ namespace ELVOLIN
 					if (modMain.FSBPresent)
 					{
 						modMain.QSplitHDW.SetField(ref field);
-						float zeroAngle = 0.0f;
-						modMain.QSplitHDW.SetFieldAngle(ref retainAngle, ref zeroAngle);
+						float zeroAmplitude = 0.0f;
+						modMain.QSplitHDW.SetFieldAngle(ref retainAngle, ref zeroAmplitude);
 					}
 					else
 					{

@@ -362,11 +362,11 @@ namespace ELVOLIN
 						hardwareSaved = true;
 						if (modMain.gNormalNotEditMode & modMain.FSBPresent)
 						{
-							float angleExtra = 0f;
-							modMain.QSplitHDW.GetFieldAngle(ref savedAngle, ref angleExtra);
+							float amplitudeWas = 0f;
+							modMain.QSplitHDW.GetFieldAngle(ref savedAngle, ref amplitudeWas);
 							float angle = FieldAngle;
-							float angleParam = 0f;
-							modMain.QSplitHDW.SetFieldAngle(ref angle, ref angleParam);
+							float zeroAmplitude = 0f;
+							modMain.QSplitHDW.SetFieldAngle(ref angle, ref zeroAmplitude);
 							FieldAngle = angle;
 							float field = Field;
 							modMain.QSplitHDW.SetField(ref field);
