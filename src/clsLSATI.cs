@@ -91,15 +91,15 @@ namespace ELVOLIN
 			set
 			{
 				char[] separator = new[] { ';' };
-				string[] array = value.Split(separator);
-				int num2 = Information.UBound(array, 1);
+				string[] markers = value.Split(separator);
+				int loopTo = Information.UBound(markers, 1);
 				checked
 				{
-					for (int i = 0; i <= num2; i++)
+					for (int i = 0; i <= loopTo; i++)
 					{
 						string percent = "%";
-						array[i] = modMain.ParseNext(ref array[i], ref percent);
-						if (Versioned.IsNumeric(array[i]))
+						markers[i] = modMain.ParseNext(ref markers[i], ref percent);
+						if (Versioned.IsNumeric(markers[i]))
 						{
 							modMain.AddResultName(ref colResultNames, "Critical Value [" + Conversions.ToString(i + 1) + "]");
 						}
@@ -280,7 +280,7 @@ namespace ELVOLIN
 
 		public override void RunTest()
 		{
-			Quasi97.CStopWatchMM CStopWatchMM = new Quasi97.CStopWatchMM();
+			Quasi97.CStopWatchMM stopWatch = new Quasi97.CStopWatchMM();
 			checked
 			{
 				if (modMain.qst.QuasiParameters.CurrentHead == -1)
@@ -313,7 +313,7 @@ namespace ELVOLIN
 						object adaptValue = 0;
 						modMain.qst.Normalization.GetAdaptParam(ref testId, ref Setup, ref adaptName, ref adaptValue);
 						modMain.qst.GetMainModNew.PreHeatTimerJoin();
-						float LSa = LSATOffset;
+						float lsatOffset = LSATOffset;
 						if (modMain.qst.OptionsParameters.AutoClearResults)
 						{
 							ClearResults(false);
@@ -321,7 +321,7 @@ namespace ELVOLIN
 						modMain.qst.Hardware.SensorsEnabled = false;
 						string status = "Running " + TestID;
 						UTILS.SetStatusMessage(ref status);
-						CStopWatchMM.Reset();
+						stopWatch.Reset();
 						short stressStage = 1;
 						PreConditioning.RunStress(ref stressStage);
 						ResultNET.AddParameters(colParameters);
@@ -407,7 +407,7 @@ namespace ELVOLIN
 									sum += readings[sample];
 								}
 								points[index, 0] = writeCurrents[index];
-								float average = sum / (Information.UBound(readings, 1) + 1) - LSa;
+								float average = sum / (Information.UBound(readings, 1) + 1) - lsatOffset;
 								points[index, 1] += average;
 							}
 						}
@@ -478,7 +478,7 @@ namespace ELVOLIN
 							modMain.qst.GradingParameters.GradeTestNet(ref self, 0);
 						}
 						self = this;
-						ResultNET.AddInfo(ref self, CStopWatchMM.ElapsedTimems() / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
+						ResultNET.AddInfo(ref self, stopWatch.ElapsedTimems() / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
 						RaiseNewInfoAvailable();
 						if (!modMain.qst.QuasiParameters.AbortTest & DBptr != null && !modMain.qst.QuasiParameters.ProductionMode)
 						{
@@ -643,10 +643,10 @@ namespace ELVOLIN
 					testId = TestID;
 					TestChartOptions.StoreParameters(ref testId, ref Setup);
 				}
-				catch (Exception ex3)
+				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex3);
-					modMain.ExceptionHandler(ex3, ErrModID, "StoreParameters2");
+					ProjectData.SetProjectError(ex);
+					modMain.ExceptionHandler(ex, ErrModID, "StoreParameters2");
 					ProjectData.ClearProjectError();
 				}
 				finally
