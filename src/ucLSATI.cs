@@ -68,10 +68,10 @@ namespace ELVOLIN
 
         private void cmdChartControl_Click(object eventSender, EventArgs eventArgs)
         {
-            Pesgo tempRefParam = this.grfdata;
-            ChartOptions tempRefParam2 = ownertest.TestChartOptions;
-            UTILS.ShowChartScaleMenu(ref tempRefParam, ref tempRefParam2);
-            this.grfdata = tempRefParam;
+            Pesgo chart = this.grfdata;
+            ChartOptions options = ownertest.TestChartOptions;
+            UTILS.ShowChartScaleMenu(ref chart, ref options);
+            this.grfdata = chart;
             cmdChartControl.Checked = ownertest.TestChartOptions.xon | ownertest.TestChartOptions.yon;
         }
 
@@ -123,10 +123,10 @@ namespace ELVOLIN
                 lblFieldAngle.Enabled = !(modMain.gNormalNotEditMode & !modMain.FSBPresent);
                 cmdChartControl.Checked = ownertest.TestChartOptions.xon | ownertest.TestChartOptions.yon;
                 btnPreConditioning.Checked = ownertest.PreConditioning.HasEnabledStressItems();
-                Pesgo tempRefParam = this.grfdata;
-                ChartOptions tempRefParam2 = ownertest.TestChartOptions;
-                UTILS.ScaleChart(ref tempRefParam, ref tempRefParam2);
-                this.grfdata = tempRefParam;
+                Pesgo chart = this.grfdata;
+                ChartOptions options = ownertest.TestChartOptions;
+                UTILS.ScaleChart(ref chart, ref options);
+                this.grfdata = chart;
                 myActivate();
                 Activate = myActivate;
             }
@@ -210,9 +210,9 @@ namespace ELVOLIN
                 this.grfdata.PeGrid.Configure.AutoMinMaxPadding = 5;
                 this.grfdata.PeString.XAxisLabel = "DC Write Current (mA)";
                 this.grfdata.PeString.YAxisLabel = "Relative Inductance rH";
-                DataGridView tempRefParam = this.grdStats;
-                clsQSTTestNET.RefreshStatColumns(ref tempRefParam, ownertest.StatsToHide);
-                this.grdStats = tempRefParam;
+                DataGridView stats = this.grdStats;
+                clsQSTTestNET.RefreshStatColumns(ref stats, ownertest.StatsToHide);
+                this.grdStats = stats;
             }
             catch (Exception ex)
             {
