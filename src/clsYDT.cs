@@ -30,9 +30,7 @@ namespace ELVOLIN
 		public ChartOptions TestChartOptions;
 		public float WriteCurrent {
 			get {
-				float WriteCurrentRet = default(float);
-				WriteCurrentRet = mvarWriteCurrent;
-				return WriteCurrentRet;
+				return mvarWriteCurrent;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "Write Current")) {
@@ -46,9 +44,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				short AveragesRet = default(short);
-				AveragesRet = mvarAverages;
-				return AveragesRet;
+				return mvarAverages;
 			}
 			set
 			{
@@ -61,9 +57,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float FieldFromRet = default(float);
-				FieldFromRet = mvarFieldFrom;
-				return FieldFromRet;
+				return mvarFieldFrom;
 			}
 			set
 			{
@@ -75,9 +69,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float FieldToRet = default(float);
-				FieldToRet = mvarFieldTo;
-				return FieldToRet;
+				return mvarFieldTo;
 			}
 			set
 			{
@@ -89,9 +81,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float FieldIncRet = default(float);
-				FieldIncRet = mvarFieldInc;
-				return FieldIncRet;
+				return mvarFieldInc;
 			}
 			set
 			{
@@ -103,9 +93,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				bool FieldDiscreteRet = default(bool);
-				FieldDiscreteRet = mvarFieldDiscrete;
-				return FieldDiscreteRet;
+				return mvarFieldDiscrete;
 			}
 			set
 			{
@@ -118,9 +106,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				string FieldDiscreteStringRet = default(string);
-				FieldDiscreteStringRet = mvarFieldDiscreteString;
-				return FieldDiscreteStringRet;
+				return mvarFieldDiscreteString;
 			}
 			set
 			{
@@ -174,7 +160,6 @@ namespace ELVOLIN
 		
 		new public bool ValidateTestParameters()
 		{
-			bool result = false;
 			//ensure that no null parameter works
 			this.FieldFrom = this.FieldFrom;
 			this.FieldTo = this.FieldTo;
