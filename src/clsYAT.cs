@@ -206,15 +206,12 @@ namespace ELVOLIN
         public bool ValidateTestParameters()
         {
 
-            bool result = false;
-
             // These properties have a Set Block.
             WriteCurrent = WriteCurrent;
             Averages = Averages;
             Field = Field;
 
-            result = true;
-            return result;
+            return true;
         }
         public override void RunTest()
 		{
