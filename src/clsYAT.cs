@@ -457,9 +457,9 @@ namespace ELVOLIN
                 for (short RR = 0; RR <= rslt.Data.Rows.Count-1; RR++) {
                     float ff = Conversions.ToSingle(rslt.Data.Rows[RR][0]);
                     if (ff>=0) {
-                        T.Rows.Add(ff, rslt.Data.Rows[(int)RR][1]);
+                        T.Rows.Add(ff, rslt.Data.Rows[RR][1]);
                     } if (ff <=0) {
-                        minusT.Rows.Add(ff, rslt.Data.Rows[(int)RR][1]);
+                        minusT.Rows.Add(ff, rslt.Data.Rows[RR][1]);
                     } 
                 }
 
@@ -467,14 +467,14 @@ namespace ELVOLIN
                 for (short count = 0; count <= Information.UBound(columns, 1); count++)
                 {
                     resultType = 1;
-                    rslt.AddResult(CritPrefPos + Conversions.ToString(count + 1), columns[(int)count], ref resultType, false);
+                    rslt.AddResult(CritPrefPos + Conversions.ToString(count + 1), columns[count], ref resultType, false);
                 }
 
                 columns = modMain.FindMarkers(ref mvarMarkers, ref minusT);
                 for (short count = 0; count <= Information.UBound(columns, 1); count++)
                 {
                     resultType = 1;
-                    rslt.AddResult(CritPrefNeg + Conversions.ToString(count + 1), columns[(int)count], ref resultType, false);
+                    rslt.AddResult(CritPrefNeg + Conversions.ToString(count + 1), columns[count], ref resultType, false);
                 }
             }
             catch(Exception exc) {
