@@ -325,7 +325,7 @@ namespace ELVOLIN
 				RaiseNewResultsAvailable(new int[] { 0 });
 				
 				Quasi97.clsQSTTestNET self = this;
-				modMain.qst.GradingParameters.GradeTestNet(ref self, (short) 0);
+				modMain.qst.GradingParameters.GradeTestNet(ref self, 0);
 				self = this;
 				NewRes.AddInfo(ref self, (float) StopWatch.ElapsedTimems() / 1000, ref modMain.qst.QuasiParameters.CurInfo);
 				
@@ -526,7 +526,7 @@ namespace ELVOLIN
 		
 		public override short ContainsGraph {
 			get {
-				return (short) - 1;
+				return -1;
 			}
 		}
 		
