@@ -1324,7 +1324,7 @@ namespace ELVOLIN
             {
                 base.RunTimeInit(ref OwnerTestptr);
                 OwnerTestKey = OwnerTestptr.Key;
-                ownertest = (clsYATS)(object)OwnerTestptr;
+                ownertest = (clsYATS)OwnerTestptr;
                 OwnerTestptr.StatsToHide = modMain.qst.OptionsParameters.ExportStatsFromOptions();
                 modMain.InitDefaultTestForm(this, pnlMain, pnlParamResult, pnlParams);
                 modMain.ApplytypicalGraphSettings(grfdata);
