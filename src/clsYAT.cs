@@ -221,7 +221,7 @@ namespace ELVOLIN
             float HoldField;
             float Ind;
             float StartAngle = 0f;
-			ResultNet Rslt = default;
+			ResultNet Rslt;
 			CStopWatchMM mytimer = new CStopWatchMM();
             List<float> colFieldPoints;
             string argTestID;
