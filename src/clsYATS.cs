@@ -260,7 +260,7 @@ namespace ELVOLIN
 			// Split the data by quadrant
 			System.Data.DataTable posD = new System.Data.DataTable();
 			System.Data.DataTable negD = new System.Data.DataTable();
-			System.Data.DataTable dtabT = new System.Data.DataTable();
+			System.Data.DataTable dtabT;
 
 			try {
 				// i. Fill data into correct structures for marker detection
