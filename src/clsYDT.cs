@@ -269,7 +269,7 @@ namespace ELVOLIN
 				// get results
 				DataTable result = LSATFTest.colResults[0].Data;
 				
-				short rI = 0;
+				short rI;
 				for (rI = 0; rI <= result.Rows.Count - 1; rI++) {
 					NewRes.Data.Rows.Add(new object[] { 
 		result.Rows[rI][0], 
@@ -306,7 +306,7 @@ namespace ELVOLIN
 				float[,] Data = modMain.PrepareforReimSum(ref cff, ref startIdx, ref endIdx);
 				double SumX = 0;
 				
-				int r = 0;
+				int r;
 				
 				for (r = 1; r <= (short) (Information.UBound(Data, 1)); r++) {
 					SumX = SumX + System.Math.Abs(((Data[r, 0] - Data[r - 1, 0]) * (Data[r, 3] + Data[r - 1, 3])) / 2);
