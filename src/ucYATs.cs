@@ -1334,7 +1334,6 @@ namespace ELVOLIN
                 obj.PeString.YAxisLabel = "YAT Critical Field Angle";
                 obj.PeData.NullDataValue = 1E-06;
                 obj.PeData.NullDataValueX = 1E-06;
-                obj = null;
                 DataGridView obj2 = grdStats;
                 Quasi97.clsQSTTestNET.RefreshStatColumns(ref obj2, ownertest.StatsToHide);
                 grdStats = obj2;

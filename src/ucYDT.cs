@@ -764,7 +764,6 @@ namespace ELVOLIN
 				gd.PeLegend.Location = Gigasoft.ProEssentials.Enums.LegendLocation.Top;
 				gd.PeAnnotation.Show = true;
 				gd.PeLegend.SubsetsToLegend[0] = -1;
-				gd = null;
 				System.Windows.Forms.DataGridView stats = grdStats;
 				Quasi97.clsQSTTestNET.RefreshStatColumns(ref stats, ownertest.StatsToHide);
 				grdStats = stats;
