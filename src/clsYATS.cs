@@ -39,7 +39,7 @@ namespace ELVOLIN
 			get { return mvarCritField;}
 			set { // this property sets the results array for plotting
 
-				short I, j;
+				short I;
 
 				// string names for step criteria
 				string[] a;
@@ -196,7 +196,6 @@ namespace ELVOLIN
 		{
 			short I, j;
 			float[] raI;
-			short c;
 			float[, ] ReturnValue;
 
 			System.Collections.Generic.List<float> WriteA = new System.Collections.Generic.List<float>();
