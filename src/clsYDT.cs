@@ -246,13 +246,12 @@ namespace ELVOLIN
 				
 				NewRes.AddParameters(this.colParameters);
 				NewRes.AddStressParameters(ref this.PreConditioning, this.PreConditioning.ID);
-				string nul = "";
 				short resultSlot = 1;
-				NewRes.AddResult(this.myNV.TInd, nul, ref resultSlot, false);
+				NewRes.AddResult(this.myNV.TInd, "", ref resultSlot, false);
 				resultSlot = 1;
-				NewRes.AddResult(this.myNV.LInd, nul, ref resultSlot, false);
+				NewRes.AddResult(this.myNV.LInd, "", ref resultSlot, false);
 				resultSlot = 1;
-				NewRes.AddResult(this.myNV.dInd, nul, ref resultSlot, false);
+				NewRes.AddResult(this.myNV.dInd, "", ref resultSlot, false);
 				stressStep = 3;
 				this.PreConditioning.RunStress(ref stressStep);
 				//********************************************************************************
@@ -352,9 +351,8 @@ namespace ELVOLIN
 			try {
 				this.DBptr.Open();
 				var cmdstr = "SELECT * FROM " + myTable + " WHERE Setup=" + Convert.ToString(Setup);
-				OleDbCommand viewcmd = new OleDbCommand(cmdstr);
-				viewcmd.Connection = this.DBptr;
-				OleDbCommand cmd = viewcmd;
+				OleDbCommand cmd = new OleDbCommand(cmdstr);
+				cmd.Connection = this.DBptr;
 				
 				cmd.ExecuteScalar();
 				
@@ -404,8 +402,7 @@ namespace ELVOLIN
 			}
 			DataTable dt = new DataTable();
 			OleDbDataAdapter da = new OleDbDataAdapter("SELECT * FROM YDT WHERE Setup=" + Convert.ToString(Setup), this.DBptr);
-			OleDbCommandBuilder olecmdbuild = new OleDbCommandBuilder(da);
-			OleDbCommandBuilder cb = olecmdbuild;
+			OleDbCommandBuilder cb = new OleDbCommandBuilder(da);
 			cb.QuotePrefix = "[";
 			cb.QuoteSuffix = "]";
 			
@@ -547,8 +544,7 @@ namespace ELVOLIN
 			get
 			{
 				// assign a unique ID to each Test, unless there are some predefined ones to re-use
-				const uint TestID = 0x31;
-				return TestID;
+				return 0x31;
 			}
 		}
 		
