@@ -1184,8 +1184,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                Exception ex2 = ex;
-                modMain.ExceptionHandler(ex2, "ucYAT_BT:", "form_activate");
+                modMain.ExceptionHandler(ex, "ucYAT_BT:", "form_activate");
             }
         }
 
@@ -1231,8 +1230,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                Exception ex2 = ex;
-                modMain.ExceptionHandler(ex2, "ucYAT_BT:", "form_load");
+                modMain.ExceptionHandler(ex, "ucYAT_BT:", "form_load");
             }
         }
 
@@ -1340,8 +1338,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                Exception ex2 = ex;
-                modMain.ExceptionHandler(ex2, "ucYAT_BT:", "RunTimeInit");
+                modMain.ExceptionHandler(ex, "ucYAT_BT:", "RunTimeInit");
             }
         }
     }
