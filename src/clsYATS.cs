@@ -552,7 +552,7 @@ PreConditioning.ID = "Preconditioning";
 
 
 				// 1. Execute the Preconditioning
-				short stressStep = 1;
+				short stressStep = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 				PreConditioning.RunStress(ref stressStep);
 
 				// ii. create a new result...
@@ -569,7 +569,7 @@ PreConditioning.ID = "Preconditioning";
 				rslt.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 
 				// 1.5 Postconditioning
-				stressStep = 3;
+				stressStep = (short)HDWLib.STRESSACTION.NoChange;
 				PreConditioning.RunStress(ref stressStep);
 
 
@@ -709,7 +709,7 @@ PreConditioning.ID = "Preconditioning";
 					modMain.QSplitHDW.SetFieldAngle(ref x, ref restoreExtra);
 				}
 				// After resume postconditioning
-				short postStep = 2;
+				short postStep = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 				PreConditioning.RunStress(ref postStep);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}

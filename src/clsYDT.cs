@@ -240,7 +240,7 @@ namespace ELVOLIN
 				UTILS.SetStatusMessage(ref message);
 				
 				StopWatch.Reset();
-				short stressStep = 1;
+				short stressStep = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 				this.PreConditioning.RunStress(ref stressStep);
 				this.colResults.Insert(0, NewRes);
 				
@@ -252,7 +252,7 @@ namespace ELVOLIN
 				NewRes.AddResult(this.myNV.LInd, "", ref resultSlot, false);
 				resultSlot = 1;
 				NewRes.AddResult(this.myNV.dInd, "", ref resultSlot, false);
-				stressStep = 3;
+				stressStep = (short)HDWLib.STRESSACTION.NoChange;
 				this.PreConditioning.RunStress(ref stressStep);
 				//********************************************************************************
 				// RUN LSAT TEST
@@ -337,7 +337,7 @@ namespace ELVOLIN
 			} catch (Exception exc) {
 				modMain.ExceptionHandler(exc, ErrModID, "RunTest");
 			} finally {
-				short ridx = 2;
+				short ridx = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 				PreConditioning.RunStress(ref ridx);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}
