@@ -1184,7 +1184,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucYAT_BT:", "form_activate");
+                modMain.ExceptionHandler(ex, ErrModID, "form_activate");
             }
         }
 
@@ -1230,7 +1230,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucYAT_BT:", "form_load");
+                modMain.ExceptionHandler(ex, ErrModID, "form_load");
             }
         }
 
@@ -1338,7 +1338,7 @@ namespace ELVOLIN
             }
             catch (Exception ex)
             {
-                modMain.ExceptionHandler(ex, "ucYAT_BT:", "RunTimeInit");
+                modMain.ExceptionHandler(ex, ErrModID, "RunTimeInit");
             }
         }
     }
