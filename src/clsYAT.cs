@@ -218,7 +218,7 @@ namespace ELVOLIN
 			int count;
 			int count2;
 			float[] Results;
-            float HoldField;
+            float indSum;
             float Ind;
             float StartAngle = 0f;
 			ResultNet Rslt;
@@ -376,15 +376,15 @@ namespace ELVOLIN
 						Results = new float[mvarAverages];
 
                         modMain.RIAHDW.Measure(ref mvarAverages, ref Results);
-						HoldField = 0;
-						int arglval2 = Information.UBound(Results, 1);
+						indSum = 0;
+						int loopTo = Information.UBound(Results, 1);
 
-						for (count2 = 0; count2 <= arglval2; count2++)
+						for (count2 = 0; count2 <= loopTo; count2++)
 							{
-							HoldField += Results[count2];
+							indSum += Results[count2];
 							}
 
-						Ind = HoldField / (Information.UBound(Results, 1) + 1) - trackOffset;
+						Ind = indSum / (Information.UBound(Results, 1) + 1) - trackOffset;
 						Rslt.Data.Rows.Add(new object[] {colFieldPoints[count],Ind});
 
 							
@@ -444,11 +444,11 @@ namespace ELVOLIN
 		}
 		private void CalculateMarkers(ref ResultNet rslt)
 		{
-            DataTable T = new DataTable();
+            DataTable plusT = new DataTable();
             DataTable minusT = new DataTable();
             short resultType;
             try {
-                foreach (DataTable tt in new [] {T, minusT}) {
+                foreach (DataTable tt in new [] {plusT, minusT}) {
                     tt.Columns.Clear();
                     tt.Columns.Add("Field", typeof(float));
                     tt.Columns.Add("Ind", typeof(float));
@@ -457,24 +457,24 @@ namespace ELVOLIN
                 for (short RR = 0; RR <= rslt.Data.Rows.Count-1; RR++) {
                     float ff = Conversions.ToSingle(rslt.Data.Rows[RR][0]);
                     if (ff>=0) {
-                        T.Rows.Add(ff, rslt.Data.Rows[RR][1]);
+                        plusT.Rows.Add(ff, rslt.Data.Rows[RR][1]);
                     } if (ff <=0) {
                         minusT.Rows.Add(ff, rslt.Data.Rows[RR][1]);
                     } 
                 }
 
-                var columns = modMain.FindMarkers(ref mvarMarkers, ref T);
-                for (short count = 0; count <= Information.UBound(columns, 1); count++)
+                var markers = modMain.FindMarkers(ref mvarMarkers, ref plusT);
+                for (short count = 0; count <= Information.UBound(markers, 1); count++)
                 {
                     resultType = 1;
-                    rslt.AddResult(CritPrefPos + Conversions.ToString(count + 1), columns[count], ref resultType, false);
+                    rslt.AddResult(CritPrefPos + Conversions.ToString(count + 1), markers[count], ref resultType, false);
                 }
 
-                columns = modMain.FindMarkers(ref mvarMarkers, ref minusT);
-                for (short count = 0; count <= Information.UBound(columns, 1); count++)
+                markers = modMain.FindMarkers(ref mvarMarkers, ref minusT);
+                for (short count = 0; count <= Information.UBound(markers, 1); count++)
                 {
                     resultType = 1;
-                    rslt.AddResult(CritPrefNeg + Conversions.ToString(count + 1), columns[count], ref resultType, false);
+                    rslt.AddResult(CritPrefNeg + Conversions.ToString(count + 1), markers[count], ref resultType, false);
                 }
             }
             catch(Exception exc) {
