@@ -42,12 +42,12 @@ namespace ELVOLIN
 				short I;
 
 				// string names for step criteria
-				string[] a;
-				a = value.Split( new char[] {';'});
-				for (I = 1; I <= Information.UBound(a, 1); I++) {
+				string[] markerNums;
+				markerNums = value.Split( new char[] {';'});
+				for (I = 1; I <= Information.UBound(markerNums, 1); I++) {
 					string percentSep = "%";
-					a[I] = modMain.ParseNext(ref a[ I], ref percentSep);
-					if (Versioned.IsNumeric(a[ I])) {
+					markerNums[I] = modMain.ParseNext(ref markerNums[ I], ref percentSep);
+					if (Versioned.IsNumeric(markerNums[ I])) {
 						modMain.AddResultName(ref colResultNames, AngleWidth + Conversions.ToString(I+1));
 					}
 				}
@@ -251,7 +251,7 @@ namespace ELVOLIN
 			return ReturnValue;
 		}
 
-		private void CalculateMarkers(ref Quasi97.ResultNet rslt, short TraceOnly)
+		private void CalculateMarkers(ref Quasi97.ResultNet rslt, short traceIdx)
 		{
 			short I;
 			float[] posM, negM;
@@ -263,9 +263,9 @@ namespace ELVOLIN
 
 			try {
 				// i. Fill data into correct structures for marker detection
-				System.Data.DataTable[] __TempArrayVar0 = {posD, negD};
-				for (int pc = 0; pc < __TempArrayVar0.Length; pc++) {
-					dtabT = __TempArrayVar0[pc];
+				System.Data.DataTable[] markerTables = {posD, negD};
+				for (int pc = 0; pc < markerTables.Length; pc++) {
+					dtabT = markerTables[pc];
 					dtabT.Columns.Clear();
 					dtabT.Columns.Add("Field", typeof(float));
 					dtabT.Columns.Add("Ind", typeof(float));
@@ -275,12 +275,12 @@ namespace ELVOLIN
 					float curField = Conversions.ToSingle(rslt.Data.Rows[I][0]);
 					if (curField >= 0) {
 						// Positive
-						posD.Rows.Add(curField, rslt.Data.Rows[I][ TraceOnly]);
+						posD.Rows.Add(curField, rslt.Data.Rows[I][ traceIdx]);
 
 					}
 					if (curField <= 0) {
 						// negative...
-						negD.Rows.Add(curField, rslt.Data.Rows[I][ TraceOnly]);
+						negD.Rows.Add(curField, rslt.Data.Rows[I][ traceIdx]);
 					}
 
 				}
@@ -291,12 +291,12 @@ namespace ELVOLIN
 
 
 				// Add crit angle
-				rslt.AddResult(myNV.CritAngle, posM[ 0] - negM[ 0], ref TraceOnly, true);
+				rslt.AddResult(myNV.CritAngle, posM[ 0] - negM[ 0], ref traceIdx, true);
 
 				// Add in parameters
 				for (I = 1; I <= Information.UBound(posM, 1); I++) {
 					// ii. add results
-					rslt.AddResult(AngleWidth + Conversions.ToString(I + 1), posM[ I] - negM[ I], ref TraceOnly, false);
+					rslt.AddResult(AngleWidth + Conversions.ToString(I + 1), posM[ I] - negM[ I], ref traceIdx, false);
 				}
 
 			}
