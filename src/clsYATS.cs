@@ -519,8 +519,8 @@ PreConditioning.ID = "Preconditioning";
 			}
 
 			// Tell QST what test we are running...
-			float preAmpToleranceSaved = 0f;
-			float x = 0f;
+			float oldWriteCurrent = 0f;
+			float startAngle = 0f;
 			bool restoreHardware = false;
 			try {
 				string normTestID = TestID;
@@ -597,11 +597,11 @@ PreConditioning.ID = "Preconditioning";
 					return;
 				}
 				// save state of preampto set is back when done
-				preAmpToleranceSaved = modMain.RIAHDW.WriteCurrent;
+				oldWriteCurrent = modMain.RIAHDW.WriteCurrent;
 
 				// log the old field settings
 				float fldstrth = 0f;
-				modMain.QSplitHDW.GetFieldAngle(ref x, ref fldstrth);
+				modMain.QSplitHDW.GetFieldAngle(ref startAngle, ref fldstrth);
 				restoreHardware = true;
 
 				// set field angle
@@ -699,14 +699,14 @@ PreConditioning.ID = "Preconditioning";
 			finally {
 				if (restoreHardware) {
 					// restore write-current, after LSAT has been performed
-					modMain.RIAHDW.WriteCurrent = preAmpToleranceSaved;
+					modMain.RIAHDW.WriteCurrent = oldWriteCurrent;
 
 					// restore hardware
 					float zeroField = 0f;
 					modMain.QSplitHDW.SetField(ref zeroField);
 					// set field angle
 					float restoreExtra = 0f;
-					modMain.QSplitHDW.SetFieldAngle(ref x, ref restoreExtra);
+					modMain.QSplitHDW.SetFieldAngle(ref startAngle, ref restoreExtra);
 				}
 				// After resume postconditioning
 				short postStep = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
