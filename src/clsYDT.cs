@@ -331,14 +331,14 @@ namespace ELVOLIN
 				RaiseNewInfoAvailable();
 				
 				if ((!modMain.qst.QuasiParameters.AbortTest) && (!modMain.qst.QuasiParameters.ProductionMode)) {
-					object dummy = this;
-					modMain.qst.QuasiParameters.LogResults(ref dummy, 1, 1, 1, true);
+					object logOwner = this;
+					modMain.qst.QuasiParameters.LogResults(ref logOwner, 1, 1, 1, true);
 				}
 			} catch (Exception exc) {
 				modMain.ExceptionHandler(exc, ErrModID, "RunTest");
 			} finally {
-				short ridx = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
-				PreConditioning.RunStress(ref ridx);
+				short postStep = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
+				PreConditioning.RunStress(ref postStep);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}
 		}
@@ -356,23 +356,23 @@ namespace ELVOLIN
 				
 				cmd.ExecuteScalar();
 				
-				OleDbDataReader OleDbDataReader1 = cmd.ExecuteReader();
-				if (!OleDbDataReader1.Read()) {
-					OleDbDataReader1.Close();
+				OleDbDataReader dbReader = cmd.ExecuteReader();
+				if (!dbReader.Read()) {
+					dbReader.Close();
 					OleDbCommand additionalCMD = new OleDbCommand("INSERT INTO " + myTable + " (Setup) VALUES (" + Convert.ToString(Setup) + ")", this.DBptr);
 					additionalCMD.ExecuteNonQuery();
 					cmd.ExecuteNonQuery();
-					OleDbDataReader1 = cmd.ExecuteReader();
-					OleDbDataReader1.Read();
+					dbReader = cmd.ExecuteReader();
+					dbReader.Read();
 				}
-				if ((OleDbDataReader1 != null)) {
-					mvarAverages = Convert.ToInt16(OleDbDataReader1["Averages"]);
-					mvarFieldFrom = Convert.ToSingle(OleDbDataReader1["FieldFrom"]);
-					mvarFieldTo = Convert.ToSingle(OleDbDataReader1["FieldTo"]);
-					mvarFieldInc = Convert.ToSingle(OleDbDataReader1["FieldInc"]);
-					mvarFieldDiscrete = Convert.ToBoolean(OleDbDataReader1["FieldDiscrete"]);
-					mvarFieldDiscreteString = Convert.ToString(OleDbDataReader1["FieldDiscreteString"]);
-					mvarWriteCurrent = Convert.ToSingle(OleDbDataReader1["WriteCurrent"]);
+				if ((dbReader != null)) {
+					mvarAverages = Convert.ToInt16(dbReader["Averages"]);
+					mvarFieldFrom = Convert.ToSingle(dbReader["FieldFrom"]);
+					mvarFieldTo = Convert.ToSingle(dbReader["FieldTo"]);
+					mvarFieldInc = Convert.ToSingle(dbReader["FieldInc"]);
+					mvarFieldDiscrete = Convert.ToBoolean(dbReader["FieldDiscrete"]);
+					mvarFieldDiscreteString = Convert.ToString(dbReader["FieldDiscreteString"]);
+					mvarWriteCurrent = Convert.ToSingle(dbReader["WriteCurrent"]);
 				}
 				PreConditioning.RestoreParameters(this.TestID, this.Setup);
 				
