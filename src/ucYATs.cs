@@ -1168,10 +1168,10 @@ namespace ELVOLIN
 
         private void cmdChartControl_Click(object eventSender, EventArgs eventArgs)
         {
-            Gigasoft.ProEssentials.Pesgo obj = grfdata;
-            ChartOptions tempRefParam = ownertest.TestChartOptions;
-            UTILS.ShowChartScaleMenu(ref obj, ref tempRefParam);
-            grfdata = obj;
+            Gigasoft.ProEssentials.Pesgo chart = grfdata;
+            ChartOptions chartOptions = ownertest.TestChartOptions;
+            UTILS.ShowChartScaleMenu(ref chart, ref chartOptions);
+            grfdata = chart;
             cmdChartControl.Checked = ownertest.TestChartOptions.xon | ownertest.TestChartOptions.yon;
         }
 
@@ -1222,9 +1222,9 @@ namespace ELVOLIN
                 cmbGraph.Text = Conversions.ToString((int)ownertest.GraphDomain);
                 cmdChartControl.Checked = ownertest.TestChartOptions.xon | ownertest.TestChartOptions.yon;
                 btnPreConditioning.Checked = ownertest.PreConditioning.HasEnabledStressItems();
-                Gigasoft.ProEssentials.Pesgo obj = grfdata;
-                UTILS.ScaleChart(ref obj, ref ownertest.TestChartOptions);
-                grfdata = obj;
+                Gigasoft.ProEssentials.Pesgo chart = grfdata;
+                UTILS.ScaleChart(ref chart, ref ownertest.TestChartOptions);
+                grfdata = chart;
                 myActivate();
                 Activate = myActivate;
             }
@@ -1326,15 +1326,15 @@ namespace ELVOLIN
                 OwnerTestptr.StatsToHide = modMain.qst.OptionsParameters.ExportStatsFromOptions();
                 modMain.InitDefaultTestForm(this, pnlMain, pnlParamResult, pnlParams);
                 modMain.ApplytypicalGraphSettings(grfdata);
-                Gigasoft.ProEssentials.Pesgo obj = grfdata;
-                obj.PeGrid.Configure.AutoMinMaxPadding = 5;
-                obj.PeString.XAxisLabel = "DC Write Current (mA)";
-                obj.PeString.YAxisLabel = "YAT Critical Field Angle";
-                obj.PeData.NullDataValue = 1E-06;
-                obj.PeData.NullDataValueX = 1E-06;
-                DataGridView obj2 = grdStats;
-                Quasi97.clsQSTTestNET.RefreshStatColumns(ref obj2, ownertest.StatsToHide);
-                grdStats = obj2;
+                Gigasoft.ProEssentials.Pesgo chart = grfdata;
+                chart.PeGrid.Configure.AutoMinMaxPadding = 5;
+                chart.PeString.XAxisLabel = "DC Write Current (mA)";
+                chart.PeString.YAxisLabel = "YAT Critical Field Angle";
+                chart.PeData.NullDataValue = 1E-06;
+                chart.PeData.NullDataValueX = 1E-06;
+                DataGridView statsGrid = grdStats;
+                Quasi97.clsQSTTestNET.RefreshStatColumns(ref statsGrid, ownertest.StatsToHide);
+                grdStats = statsGrid;
             }
             catch (Exception ex)
             {
