@@ -99,9 +99,7 @@ namespace ELVOLIN
 		private float mvarFrom;
 		public float ParamFrom {
 			get {
-				float ParamFrom = default;
-				ParamFrom = mvarFrom;
-				return ParamFrom;
+				return mvarFrom;
 			}
 			set {
 				if (mvarSweepParam == (short)Sweepenum.eField) {
@@ -117,9 +115,7 @@ namespace ELVOLIN
 		private float mvarTo;
 		public float ParamTo {
 			get {
-				float ParamTo = default;
-				ParamTo = mvarTo;
-				return ParamTo;
+				return mvarTo;
 			}
 			set {
 				if (mvarSweepParam == (short)Sweepenum.eField) {
@@ -135,9 +131,7 @@ namespace ELVOLIN
 		private float mvarInc;
 		public float ParamInc {
 			get {
-				float ParamInc = default;
-				ParamInc = mvarInc;
-				return ParamInc;
+				return mvarInc;
 			}
 			set {
 				if (value == 0f) {
@@ -150,9 +144,7 @@ namespace ELVOLIN
 		private bool _ParamDiscrete;
 		public bool ParamDiscrete {
 			get {
-				bool ParamDiscrete = default;
-				ParamDiscrete = _ParamDiscrete;
-				return ParamDiscrete;
+				return _ParamDiscrete;
 			}
 			set {
 				_ParamDiscrete = value;
@@ -162,9 +154,7 @@ namespace ELVOLIN
 		private string mvarDiscreteString = "";
 		public string ParamDiscreteString {
 			get {
-				string ParamDiscreteString = default;
-				ParamDiscreteString = mvarDiscreteString;
-				return ParamDiscreteString;
+				return mvarDiscreteString;
 			}
 			set {
 				mvarDiscreteString = value;
@@ -174,9 +164,7 @@ namespace ELVOLIN
 		private float mvarWriteCurrent;
 		public float WriteCurrent {
 			get {
-				float WriteCurrent = default;
-				WriteCurrent = mvarWriteCurrent;
-				return WriteCurrent;
+				return mvarWriteCurrent;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "WriteCurrent")) {
@@ -188,9 +176,7 @@ namespace ELVOLIN
 		private float mvarFieldAngle;
 		public float FieldAngle {
 			get {
-				float FieldAngle = default;
-				FieldAngle = mvarFieldAngle;
-				return FieldAngle;
+				return mvarFieldAngle;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, (float)modMain.QSplitHDW.MinAngle, (float)modMain.QSplitHDW.MaxAngle, "FieldAngle")) {
@@ -202,9 +188,7 @@ namespace ELVOLIN
 		private float mvarField;
 		public float Field {
 			get {
-				float Field = default;
-				Field = mvarField;
-				return Field;
+				return mvarField;
 			}
 			set {
 				if (UTILS.ValidateItem(ref value, modMain.qst.QSTHardware.MinField, modMain.qst.QSTHardware.MaxField, "FieldFrom")) {
@@ -216,9 +200,7 @@ namespace ELVOLIN
 		private short mvarAverages;
 		public short Averages {
 			get {
-				short Averages = default;
-				Averages = mvarAverages;
-				return Averages;
+				return mvarAverages;
 			}
 			set {
 				if (UTILS.ValidateItem<short>(ref value, 1, 250, "Averages")) {
@@ -230,9 +212,7 @@ namespace ELVOLIN
 		private short mvarSweepParam;
 		public short SweepParam {
 			get {
-				short SweepParam = default;
-				SweepParam = mvarSweepParam;
-				return SweepParam;
+				return mvarSweepParam;
 			}
 			set {
 				mvarSweepParam = value;
@@ -242,9 +222,7 @@ namespace ELVOLIN
 		private string mvarCriticalValues = "";
 		public string CriticalValues {
 			get {
-				string CriticalValues = default;
-				CriticalValues = mvarCriticalValues;
-				return CriticalValues;
+				return mvarCriticalValues;
 			}
 			set {
 				string[] pt = value.Split(';');
@@ -275,7 +253,6 @@ namespace ELVOLIN
 
 		public bool ValidateTestParameters()
 		{
-			bool ValidateTestParameters = false;
 			// Validation is done inside set field procedures
 			WriteCurrent = WriteCurrent;
 			Averages = Averages;
@@ -284,8 +261,7 @@ namespace ELVOLIN
 			}
 			Field = Field;
 
-			ValidateTestParameters = true;
-			return ValidateTestParameters;
+			return true;
 		}
 
 		// RUN TEST
