@@ -612,9 +612,8 @@ namespace ELVOLIN
 				DBptr.Open();
 
 				//Establish SQL query string
-				System.Data.OleDb.OleDbCommand tempLocal_cmd = new System.Data.OleDb.OleDbCommand("SELECT * FROM " + myTable + " WHERE Setup=" + Setup);
-				tempLocal_cmd.Connection = DBptr;
-				_cmd = tempLocal_cmd;
+				_cmd = new System.Data.OleDb.OleDbCommand("SELECT * FROM " + myTable + " WHERE Setup=" + Setup);
+				_cmd.Connection = DBptr;
 				_cmd.ExecuteScalar();
 				_rs = _cmd.ExecuteReader();
 
