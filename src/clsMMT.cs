@@ -369,12 +369,12 @@ namespace ELVOLIN
 
 
 				double myRes;
-				float mFieldAngle = 0;
+				float tmpField = 0;
 
 				// Init FSB hardware
 
 				if (modMain.FSBPresent) {
-					modMain.QSplitHDW.GetFieldAngle(ref tmpAngle, ref mFieldAngle);
+					modMain.QSplitHDW.GetFieldAngle(ref tmpAngle, ref tmpField);
 				}
 
 				// Save write current
@@ -415,15 +415,15 @@ namespace ELVOLIN
 				// Perform sweep
 
 				float point;
-				float angle0;
+				float field0;
 
 				hardwareSet = true;
 				modMain.RIAHDW.WriteCurrent = WriteCurrent;
 
 				if (modMain.FSBPresent) {
 					point = FieldAngle;
-					angle0 = 0;
-					modMain.QSplitHDW.SetFieldAngle(ref point, ref angle0);
+					field0 = 0;
+					modMain.QSplitHDW.SetFieldAngle(ref point, ref field0);
 					FieldAngle = point;
 					modMain.QSplitHDW.SetField(ref mvarField);
 				} else {
@@ -449,8 +449,8 @@ namespace ELVOLIN
 						case (short)Sweepenum.eAngle:
 							if (modMain.FSBPresent) {
 								point = List[i];
-								angle0 = 0;
-								modMain.QSplitHDW.SetFieldAngle(ref point, ref angle0);
+								field0 = 0;
+								modMain.QSplitHDW.SetFieldAngle(ref point, ref field0);
 								List[i] = point;
 							}
 							break;
@@ -492,8 +492,8 @@ namespace ELVOLIN
 						case (short)Sweepenum.eAngle:
 							if (modMain.FSBPresent) {
 								point = List[i];
-								angle0 = 0;
-								modMain.QSplitHDW.SetFieldAngle(ref point, ref angle0);
+								field0 = 0;
+								modMain.QSplitHDW.SetFieldAngle(ref point, ref field0);
 								List[i] = point;
 							}
 							break;
