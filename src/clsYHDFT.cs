@@ -53,8 +53,7 @@ namespace ELVOLIN
         {
             get
             {
-                float result = mvarField;
-                return (float)result;
+                return mvarField;
             }
             set
             {
@@ -69,8 +68,7 @@ namespace ELVOLIN
         {
             get
             {
-                int result = mvarCycles;
-                return (int)result;
+                return mvarCycles;
             }
             set
             {
@@ -85,8 +83,7 @@ namespace ELVOLIN
         {
             get
             {
-                float result = mvarWriteCurrent;
-                return (float)result;
+                return mvarWriteCurrent;
             }
             set
             {
@@ -101,8 +98,7 @@ namespace ELVOLIN
         {
             get
             {
-                short result = mvarAverages;
-                return (short)result;
+                return mvarAverages;
             }
             set
             {
@@ -118,8 +114,7 @@ namespace ELVOLIN
         {
             get
             {
-                float result = mvarFieldAngle;
-                return (float)result;
+                return mvarFieldAngle;
             }
             set
             {
@@ -146,16 +141,13 @@ namespace ELVOLIN
 
         public bool ValidateTestParameters()
        {
-           bool result = false;
-
             Field = Field;
             FieldAngle = FieldAngle;
             WriteCurrent = WriteCurrent;
             Averages = Averages;
             Cycles = Cycles;
 
-            result = true;
-            return result;
+            return true;
        }
 
         public override void RunTest()
