@@ -59,7 +59,7 @@ namespace ELVOLIN
             {
                 if (UTILS.ValidateItem(ref value, -modMain.qst.SystemParameters.MaximumField, modMain.qst.SystemParameters.MaximumField, "Field"))
                 {
-                    mvarField = (float)value;
+                    mvarField = value;
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace ELVOLIN
             {
                 if (UTILS.ValidateItem(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "Write Current"))
                 {
-                    mvarWriteCurrent = (float)value;
+                    mvarWriteCurrent = value;
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace ELVOLIN
             {
                 if (UTILS.ValidateItem(ref value, (float)modMain.QSplitHDW.MinAngle, (float)modMain.QSplitHDW.MaxAngle, "FieldAngle"))
                 {
-                    mvarFieldAngle = (float)value;
+                    mvarFieldAngle = value;
                 }
             }
         }
@@ -220,11 +220,11 @@ namespace ELVOLIN
                columns.Add(myNV.IndDelta, typeof(float));
                columns = null;
                stepArg = 1;
-               Ans.AddResult(myNV.IndPos, (object)"0", ref stepArg, false);
+               Ans.AddResult(myNV.IndPos, "0", ref stepArg, false);
                stepArg = 1;
-               Ans.AddResult(myNV.IndNeg, (object)"0", ref stepArg, false);
+               Ans.AddResult(myNV.IndNeg, "0", ref stepArg, false);
                stepArg = 1;
-               Ans.AddResult(myNV.IndDelta, (object)"0", ref stepArg, false);
+               Ans.AddResult(myNV.IndDelta, "0", ref stepArg, false);
 
                stepArg = 3;
                PreConditioning.RunStress(ref stepArg);
@@ -279,14 +279,14 @@ namespace ELVOLIN
                 }
                int statsArg = 1;
                Ans.CalcStats("Data", ref statsArg);
-               var peakindx = new float[(int)(Ans.Data.Rows.Count - 1) + 1, (int)(Ans.Data.Columns.Count - 1) + 1];
+               var peakindx = new float[(Ans.Data.Rows.Count - 1) + 1, (Ans.Data.Columns.Count - 1) + 1];
                var loopTo3 = (short)Information.UBound(peakindx, 1);
                int jj;
                for (normpass = 0; normpass <= loopTo3; normpass++)
                {
                    var loopTo4 = Information.UBound(peakindx, 2);
                    for (jj = 0; jj <= loopTo4; jj++)
-                       peakindx[normpass, jj] = Conversions.ToSingle(Ans.Data.Rows[(int)normpass][jj]);
+                       peakindx[normpass, jj] = Conversions.ToSingle(Ans.Data.Rows[normpass][jj]);
                }
 
                short xColumn = 0;
@@ -304,7 +304,7 @@ namespace ELVOLIN
                 RaiseNewDataAvailable(colResults.Count, 3, -1, 2);
 
                stepArg = 1;
-               Ans.AddResult(myNV.Hyst, (object)hyst, ref stepArg, false);
+               Ans.AddResult(myNV.Hyst, hyst, ref stepArg, false);
 
                 RaiseNewResultsAvailable(new int[] { 0 });
                 testIdArg = TestID;
@@ -312,7 +312,7 @@ namespace ELVOLIN
                 modMain.qst.Normalization.AddResultforRecordNET(ref testIdArg, ref Setup, ref variableArg, ref Ans);
 
                clsQSTTestNET thisTest = this;
-               modMain.qst.GradingParameters.GradeTestNet(ref thisTest, (short)0);
+               modMain.qst.GradingParameters.GradeTestNet(ref thisTest, 0);
                thisTest = this;
                Ans.AddInfo(ref thisTest, SW.ElapsedTimems() / 1000.0f, ref modMain.qst.QuasiParameters.CurInfo);
                 RaiseNewInfoAvailable();
@@ -320,7 +320,7 @@ namespace ELVOLIN
                if (!modMain.qst.QuasiParameters.AbortTest && !modMain.qst.QuasiParameters.ProductionMode)
                {
                    object logOwner = this;
-                   modMain.qst.QuasiParameters.LogResults(ref logOwner, (short)1, (short)1, (short)1, true);
+                   modMain.qst.QuasiParameters.LogResults(ref logOwner, 1, 1, 1, true);
                }
            }
            catch (Exception ex)
