@@ -346,7 +346,6 @@ namespace ELVOLIN
 
        public override void RestoreParameters()
        {
-           const string ErrID = ErrModID + "RestoreParameters: ";
            if (DBptr == null)
                return;
 
@@ -406,7 +405,6 @@ namespace ELVOLIN
        }
        public override void StoreParameters()
        {
-           const string ErrID = ErrModID + "StoreParameters: ";
            if (DBptr == null)
                return;
 
@@ -456,7 +454,6 @@ namespace ELVOLIN
 
        public clsYHDFT()
        {
-           const string ErrID = ErrModID + "NEW: ";
            try
            {
                    PreConditioning = new clsStress();
@@ -499,7 +496,6 @@ namespace ELVOLIN
 
        public override void RemoveRecord()
        {
-           const string ErrID = ErrModID + "RemoveRecord: ";
            if (DBptr == null)
                return;
             PreConditioning?.DeleteStressFromDB();
