@@ -355,10 +355,9 @@ namespace ELVOLIN
                DBptr.Open();
 
                var cmd = new OleDbCommand("SELECT * FROM " + MyTable + " WHERE Setup=" + Conversions.ToString(Setup)) { Connection = DBptr };
-               var Foo = cmd;
-               _ = Foo.ExecuteScalar();
+               _ = cmd.ExecuteScalar();
                OleDbDataReader dr;
-               dr = Foo.ExecuteReader();
+               dr = cmd.ExecuteReader();
 
                if (!dr.Read())
                {
@@ -366,8 +365,8 @@ namespace ELVOLIN
                    var cmdIns = new OleDbCommand("INSERT INTO " + MyTable + " (Setup) VALUES (" + Conversions.ToString(Setup) + ")", DBptr);
 
                    cmdIns.ExecuteNonQuery();
-                   Foo.ExecuteNonQuery();
-                   dr = Foo.ExecuteReader();
+                   cmd.ExecuteNonQuery();
+                   dr = cmd.ExecuteReader();
                    dr.Read();
                }
                if (dr != null)
