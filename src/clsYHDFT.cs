@@ -181,14 +181,14 @@ namespace ELVOLIN
                return;
            }
 
-           float t = 0f;
+           float savedWriteCurrent = 0f;
            float CurrentAngle = 0f, CurrentField = 0f;
            bool hardwareSaved = false;
            try
            {
                short i;
                var Ans = new ResultNet();
-               short normpass;
+               short idx;
                string testIdArg = TestID;
                short stepArg = -1;
                modMain.qst.Normalization.InitTest(ref testIdArg, ref stepArg);
@@ -229,7 +229,7 @@ namespace ELVOLIN
                stepArg = 3;
                PreConditioning.RunStress(ref stepArg);
 
-               t = modMain.RIAHDW.WriteCurrent;
+               savedWriteCurrent = modMain.RIAHDW.WriteCurrent;
                modMain.RIAHDW.WriteCurrent = WriteCurrent;
                UTILS.gTimer.Wait(FirstPointDelay);
                modMain.QSplitHDW.GetFieldAngle(ref CurrentAngle, ref CurrentField);
@@ -251,9 +251,9 @@ namespace ELVOLIN
                     modMain.RIAHDW.Measure(ref mvarAverages, ref vals);
                    double pos = 0.0;
                    var loopTo1 = (short)Information.UBound(vals, 1);
-                    for (normpass = 0; normpass <= loopTo1; normpass++)
+                    for (idx = 0; idx <= loopTo1; idx++)
                     {
-                        pos += vals[normpass] - noLoadPoint;
+                        pos += vals[idx] - noLoadPoint;
                     }
 
                    DataRow DataRow1 = Ans.Data.Rows.Add(i, pos / Averages);
@@ -268,9 +268,9 @@ namespace ELVOLIN
                    modMain.RIAHDW.Measure(ref mvarAverages, ref vals);
                    pos = 0.0;
                    var loopTo2 = (short)Information.UBound(vals, 1);
-                    for (normpass = 0; normpass <= loopTo2; normpass++)
+                    for (idx = 0; idx <= loopTo2; idx++)
                     {
-                       pos += vals[normpass] - noLoadPoint;
+                       pos += vals[idx] - noLoadPoint;
                    }
 
                    DataRow1[2] = pos / Averages;
@@ -279,24 +279,24 @@ namespace ELVOLIN
                 }
                int statsArg = 1;
                Ans.CalcStats("Data", ref statsArg);
-               var peakindx = new float[(Ans.Data.Rows.Count - 1) + 1, (Ans.Data.Columns.Count - 1) + 1];
-               var loopTo3 = (short)Information.UBound(peakindx, 1);
+               var tmpData = new float[(Ans.Data.Rows.Count - 1) + 1, (Ans.Data.Columns.Count - 1) + 1];
+               var loopTo3 = (short)Information.UBound(tmpData, 1);
                int jj;
-               for (normpass = 0; normpass <= loopTo3; normpass++)
+               for (idx = 0; idx <= loopTo3; idx++)
                {
-                   var loopTo4 = Information.UBound(peakindx, 2);
+                   var loopTo4 = Information.UBound(tmpData, 2);
                    for (jj = 0; jj <= loopTo4; jj++)
-                       peakindx[normpass, jj] = Conversions.ToSingle(Ans.Data.Rows[normpass][jj]);
+                       tmpData[idx, jj] = Conversions.ToSingle(Ans.Data.Rows[idx][jj]);
                }
 
                short xColumn = 0;
                short yColumn = 3;
-               var xy = modMain.PrepareforReimSum(ref peakindx, ref xColumn, ref yColumn);
+               var xy = modMain.PrepareforReimSum(ref tmpData, ref xColumn, ref yColumn);
                double hyst = 0.0;
                var loopTo5 = (short)Information.UBound(xy, 1);
-               for (normpass = 1; normpass <= loopTo5; normpass++)
+               for (idx = 1; idx <= loopTo5; idx++)
                {
-                   hyst += System.Math.Abs((xy[normpass, 0] - xy[normpass - 1, 0]) * (xy[normpass, 3] + xy[normpass - 1, 3]) / 2.0);
+                   hyst += System.Math.Abs((xy[idx, 0] - xy[idx - 1, 0]) * (xy[idx, 3] + xy[idx - 1, 3]) / 2.0);
                }
 
                 RaiseNewDataAvailable(colResults.Count, 1, -1, 0);
@@ -336,7 +336,7 @@ namespace ELVOLIN
                    resetField = 0f;
                    modMain.QSplitHDW.SetFieldAngle(ref CurrentAngle, ref resetField);
 
-                   modMain.RIAHDW.WriteCurrent = t;
+                   modMain.RIAHDW.WriteCurrent = savedWriteCurrent;
                }
                short finalStep = 2;
                PreConditioning.RunStress(ref finalStep);
