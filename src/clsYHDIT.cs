@@ -54,8 +54,7 @@ namespace ELVOLIN
 		public override int Cycles
 		{
 			get{
-					int Cycles = mvarCycles;
-					return Cycles;
+					return mvarCycles;
 			}
 			set{
 					if (UTILS.ValidateItem<int>(ref value, 1, 255, "Cycles"))
@@ -68,8 +67,7 @@ namespace ELVOLIN
 		public float WriteCurrent
 		{
 			get{
-					float WriteCurrent = mvarWriteCurrent;
-					return WriteCurrent;
+					return mvarWriteCurrent;
 			}
 			set{
 					if (UTILS.ValidateItem<float>(ref value, modMain.RIAHDW.MinBias(), modMain.RIAHDW.MaxBias(), "Write Current"))
@@ -82,8 +80,7 @@ namespace ELVOLIN
 		public float Field
 		{
 			get{
-					float Field = mvarField;
-					return Field;
+					return mvarField;
 			}
 			set{
 					Nullable<float> _maximumField = modMain.qst.SystemParameters.MaximumField;
@@ -97,8 +94,7 @@ namespace ELVOLIN
 		public short Averages
 		{
 			get{
-					short Averages = mvarAverages;
-					return Averages;
+					return mvarAverages;
 			}
 			set{
 					if (UTILS.ValidateItem<short>(ref value, (short) (1), (short) (250), "Averages"))
@@ -131,8 +127,7 @@ namespace ELVOLIN
 		public float FieldAngle
 		{
 			get{
-					float FieldAngle = mvarFieldAngle;
-					return FieldAngle;
+					return mvarFieldAngle;
 			}
 			set{
 					if (UTILS.ValidateItem<float>(ref value, (float) (modMain.QSplitHDW.MinAngle), (float) (modMain.QSplitHDW.MaxAngle), "FieldAngle"))
@@ -147,14 +142,12 @@ namespace ELVOLIN
 		// ==============================================================================================
 		public bool ValidateTestParameters()
 		{
-			bool ValidateTestParameters = false;
 			Field = Field;
 			FieldAngle = FieldAngle;
 			WriteCurrent = WriteCurrent;
 			Averages = Averages;
 			Cycles = Cycles;
-			ValidateTestParameters = true;
-			return ValidateTestParameters;
+			return true;
 		}
 
 		public override void RunTest()
