@@ -83,8 +83,7 @@ namespace ELVOLIN
 					return mvarField;
 			}
 			set{
-					Nullable<float> _maximumField = modMain.qst.SystemParameters.MaximumField;
-					if (UTILS.ValidateItem<float>(ref value, -_maximumField.GetValueOrDefault(), _maximumField.GetValueOrDefault(), "Field"))
+					if (UTILS.ValidateItem<float>(ref value, -modMain.qst.SystemParameters.MaximumField, modMain.qst.SystemParameters.MaximumField, "Field"))
 					{
 						mvarField = value;
 					}
