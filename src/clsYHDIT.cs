@@ -96,7 +96,7 @@ namespace ELVOLIN
 					return mvarAverages;
 			}
 			set{
-					if (UTILS.ValidateItem<short>(ref value, (short) (1), (short) (250), "Averages"))
+					if (UTILS.ValidateItem<short>(ref value, 1, 250, "Averages"))
 					{
 						mvarAverages = value;
 					}
@@ -283,10 +283,10 @@ namespace ELVOLIN
 						//- Measurement Cycle
 						modMain.RIAHDW.WriteCurrent = WriteCurrent;
 						modMain.RIAHDW.WriteCurrent = 0;
-						float[] _Res = new float[(int) (mvarAverages - 1 + 1)];
+						float[] _Res = new float[mvarAverages - 1 + 1];
 						modMain.RIAHDW.Measure(ref mvarAverages, ref _Res);
 						float _tRes = 0;
-						for (iX = (short) (0); iX <= Information.UBound(_Res, 1); iX++)
+						for (iX = 0; iX <= Information.UBound(_Res, 1); iX++)
 						{
 							_tRes += _Res[iX] - _LSATOffset;
 						}
@@ -297,7 +297,7 @@ namespace ELVOLIN
 						modMain.RIAHDW.WriteCurrent = 0;
 						modMain.RIAHDW.Measure(ref mvarAverages, ref _Res);
 						_tRes = 0;
-						for (iX = (short) (0); iX <= Information.UBound(_Res, 1); iX++)
+						for (iX = 0; iX <= Information.UBound(_Res, 1); iX++)
 						{
 							_tRes += _Res[iX] - _LSATOffset;
 						}
@@ -315,19 +315,19 @@ namespace ELVOLIN
 					_with16.CalcStats(argPlotName, ref tempRefParam8);
 
 					RES = new float[rslt.Data.Rows.Count - 1 + 1, rslt.Data.Columns.Count - 1 + 1];
-					for (iX = (short) (0); iX <= Information.UBound(RES, 1); iX++)
+					for (iX = 0; iX <= Information.UBound(RES, 1); iX++)
 					{
-						for (Ridx = (short) (0); Ridx <= (int) (Information.UBound(RES, 2)); Ridx++)
+						for (Ridx = 0; Ridx <= Information.UBound(RES, 2); Ridx++)
 						{
 							RES[iX, Ridx] = Conversions.ToSingle(rslt.Data.Rows[iX][Ridx]);
 						}
 					}
 
-					short _DataCol = (short) (0);
-					short _StatCol = (short) (3); // Column 3 is where the difference is stored
+					short _DataCol = 0;
+					short _StatCol = 3; // Column 3 is where the difference is stored
 					float[,] sumRES = modMain.PrepareforReimSum(ref RES, ref _DataCol, ref _StatCol);
 					float _Sum = 0f;
-					for (iX = (short) (1); iX <= Information.UBound(sumRES, 1); iX++)
+					for (iX = 1; iX <= Information.UBound(sumRES, 1); iX++)
 					{
 						_Sum = _Sum + Math.Abs((sumRES[iX, 0] - sumRES[iX - 1, 0]) * (sumRES[iX, 3] + sumRES[iX - 1, 3]) / 2);
 					}
@@ -344,7 +344,7 @@ namespace ELVOLIN
 					_with18.AddResultforRecordNET(ref _TestID2, ref Setup, ref argXaxis1, ref rslt);
 					Quasi97.Grading _with19 = modMain.qst.GradingParameters;
 					clsQSTTestNET argTestObj = this;
-					short argcomptype = (short) (0);
+					short argcomptype = 0;
 					_with19.GradeTestNet(ref argTestObj, argcomptype);
 					Quasi97.ResultNet _with20 = rslt;
 					clsQSTTestNET argTestObj1 = this;
@@ -356,7 +356,7 @@ namespace ELVOLIN
 						{
 							Quasi97.QuasiCls _with21 = modMain.qst.QuasiParameters;
 							object argCSV = this;
-							_with21.LogResults(ref argCSV, (short) 1, (short) 1, (short) 1, true);
+							_with21.LogResults(ref argCSV, 1, 1, 1, true);
 						}
 					}
 				}
@@ -524,19 +524,19 @@ namespace ELVOLIN
 
                 object _owner = this;
                 Type _type = Field.GetType();
-                colParameters.Add(new clsTestParam("Field Oe", "Field", ref _owner, ref _type, true, true, null, (clsTestParam.iValConverter) null));
+                colParameters.Add(new clsTestParam("Field Oe", "Field", ref _owner, ref _type, true, true, null, null));
                 _owner = this;
                 _type = FieldAngle.GetType();
-                colParameters.Add(new clsTestParam("Field Angle", "FieldAngle", ref _owner, ref _type, true, true, null, (clsTestParam.iValConverter) null));
+                colParameters.Add(new clsTestParam("Field Angle", "FieldAngle", ref _owner, ref _type, true, true, null, null));
                 _owner = this;
                 _type = WriteCurrent.GetType();
-                colParameters.Add(new clsTestParam("Write Current mA", "WriteCurrent", ref _owner, ref _type, true, true, null, (clsTestParam.iValConverter) null));
+                colParameters.Add(new clsTestParam("Write Current mA", "WriteCurrent", ref _owner, ref _type, true, true, null, null));
                 _owner = this;
                 _type = Cycles.GetType();
-                colParameters.Add(new clsTestParam("Cycles", "Cycles", ref _owner, ref _type, true, true, null, (clsTestParam.iValConverter) null));
+                colParameters.Add(new clsTestParam("Cycles", "Cycles", ref _owner, ref _type, true, true, null, null));
                 _owner = this;
                 _type = LSATOffset.GetType();
-                colParameters.Add(new clsTestParam("LSATOffset", "LSATOffset", ref _owner, ref _type, true, true, null, (clsTestParam.iValConverter) null));
+                colParameters.Add(new clsTestParam("LSATOffset", "LSATOffset", ref _owner, ref _type, true, true, null, null));
             }
             catch (Exception pEX)
             {
