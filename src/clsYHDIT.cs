@@ -222,20 +222,14 @@ namespace ELVOLIN
 					rslt.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 					//~~~~~~~~~~~~ STRESS DATA INSERTION END ~~~~~
 					Quasi97.ResultNet _with3 = rslt;
-					string argFldName = myNV.IndPos;
-					string tempRefParam = "";
 					short argCompType = 1;
-					_with3.AddResult(argFldName, tempRefParam, ref argCompType, false);
+					_with3.AddResult(myNV.IndPos, "", ref argCompType, false);
 					Quasi97.ResultNet _with4 = rslt;
-					string argFldName1 = myNV.IndNeg;
-					string tempRefParam2 = "";
 					short argCompType1 = 1;
-					_with4.AddResult(argFldName1, tempRefParam2, ref argCompType1, false);
+					_with4.AddResult(myNV.IndNeg, "", ref argCompType1, false);
 					Quasi97.ResultNet _with5 = rslt;
-					string argFldName2 = myNV.IndDelta;
-					string tempRefParam3 = "";
 					short argCompType2 = 1;
-					_with5.AddResult(argFldName2, tempRefParam3, ref argCompType2, false);
+					_with5.AddResult(myNV.IndDelta, "", ref argCompType2, false);
 					Quasi97.clsStress _with6 = PreConditioning;
 					short argNCA1 = 3;
 					_with6.RunStress(ref argNCA1);
@@ -248,20 +242,14 @@ namespace ELVOLIN
 					_with7.Add(myNV.IndDelta, System.Type.GetType("System.Single"));
 
 					Quasi97.ResultNet _with8 = rslt;
-					string argFldName3 = myNV.IndPos;
-					string tempRefParam4 = "0";
 					short argCompType3 = 1;
-					_with8.AddResult(argFldName3, tempRefParam4, ref argCompType3, false);
+					_with8.AddResult(myNV.IndPos, "0", ref argCompType3, false);
 					Quasi97.ResultNet _with9 = rslt;
-					string argFldName4 = myNV.IndNeg;
-					string tempRefParam5 = "0";
 					short argCompType4 = 1;
-					_with9.AddResult(argFldName4, tempRefParam5, ref argCompType4, false);
+					_with9.AddResult(myNV.IndNeg, "0", ref argCompType4, false);
 					Quasi97.ResultNet _with10 = rslt;
-					string argFldName5 = myNV.IndDelta;
-					string tempRefParam6 = "0";
 					short argCompType5 = 1;
-					_with10.AddResult(argFldName5, tempRefParam6, ref argCompType5, false);
+					_with10.AddResult(myNV.IndDelta, "0", ref argCompType5, false);
 
 					_WriteCurrent = modMain.RIAHDW.WriteCurrent;
 					QPSSplitLib.clsHardware _with11 = modMain.QSplitHDW;
@@ -310,9 +298,8 @@ namespace ELVOLIN
 					RaiseNewDataAvailable(colResults.Count, 3, -1, 2);
 
 					Quasi97.ResultNet _with16 = rslt;
-					string argPlotName = "Data";
 					int tempRefParam8 = 1;
-					_with16.CalcStats(argPlotName, ref tempRefParam8);
+					_with16.CalcStats("Data", ref tempRefParam8);
 
 					RES = new float[rslt.Data.Rows.Count - 1 + 1, rslt.Data.Columns.Count - 1 + 1];
 					for (iX = 0; iX <= Information.UBound(RES, 1); iX++)
@@ -333,9 +320,7 @@ namespace ELVOLIN
 					}
 					short CompType = 1;
 					Quasi97.ResultNet _with17 = rslt;
-					string argFldName6 = myNV.Hyst;
-					float tempRefParam9 = _Sum;
-					_with17.AddResult(argFldName6, tempRefParam9, ref CompType, false);
+					_with17.AddResult(myNV.Hyst, _Sum, ref CompType, false);
 
 					RaiseNewResultsAvailable(new int[] { 0 });
 					Quasi97.clsNormalization _with18 = modMain.qst.Normalization;
@@ -344,8 +329,7 @@ namespace ELVOLIN
 					_with18.AddResultforRecordNET(ref _TestID2, ref Setup, ref argXaxis1, ref rslt);
 					Quasi97.Grading _with19 = modMain.qst.GradingParameters;
 					clsQSTTestNET argTestObj = this;
-					short argcomptype = 0;
-					_with19.GradeTestNet(ref argTestObj, argcomptype);
+					_with19.GradeTestNet(ref argTestObj, 0);
 					Quasi97.ResultNet _with20 = rslt;
 					clsQSTTestNET argTestObj1 = this;
 					_with20.AddInfo(ref argTestObj1, StopWatch.ElapsedTimems() / 1000f, ref modMain.qst.QuasiParameters.CurInfo);
@@ -426,13 +410,12 @@ namespace ELVOLIN
 
 				Quasi97.clsNormalization _with23 = modMain.qst.Normalization;
 				string _TestID = TestID;
-				string _xAxis = modMain.myParams.LSATOffs;
 				string _ToffsetDefault = Conversions.ToString(0);
 				string _regName = modMain.GLSATest.RegisteredAdaptiveVariableName;
 				bool _isLSATOffset = false;
 				string _t_xLabel = "";
 				string _t_yLabel = "";
-				_with23.RegisterDependentParams(ref _TestID, ref Setup, _xAxis, ref _ToffsetDefault, ref _regName, ref _isLSATOffset, ref _t_xLabel, ref _t_yLabel);
+				_with23.RegisterDependentParams(ref _TestID, ref Setup, modMain.myParams.LSATOffs, ref _ToffsetDefault, ref _regName, ref _isLSATOffset, ref _t_xLabel, ref _t_yLabel);
 			}
 
             catch (Exception pEX)
@@ -458,13 +441,11 @@ namespace ELVOLIN
 		    var _DBA = new OleDbDataAdapter("SELECT * FROM YHDT WHERE Setup=" + Conversions.ToString(Setup), DBptr);
 		    var _DBcb = new OleDbCommandBuilder(_DBA) {QuotePrefix = "[", QuoteSuffix = "]"};
 
-		    var _tDBcb = _DBcb;
-
             try
             {
 				DBptr.Open();
 
-				_DBA.UpdateCommand = _tDBcb.GetUpdateCommand();
+				_DBA.UpdateCommand = _DBcb.GetUpdateCommand();
 				if (_DBA.Fill(_table) == 0)
 				{
 					_table.Rows.Add();
@@ -491,9 +472,8 @@ namespace ELVOLIN
 				Quasi97.clsStress _with24 = PreConditioning;
 				string tmpRef = TestID;
 				_with24.StoreParametersNew(ref tmpRef, ref Setup);
-				var tmpRef2 = TestChartOptions;
 				tmpRef = TestID;
-				tmpRef2.StoreParameters(ref tmpRef, ref Setup);
+				TestChartOptions.StoreParameters(ref tmpRef, ref Setup);
 			}
             catch (Exception pEX)
             {
