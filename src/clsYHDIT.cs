@@ -153,7 +153,7 @@ namespace ELVOLIN
 		{
 			
 			short Ridx, iX;
-			float old_Field = 0;
+			float OldFieldAngle = 0;
 			float[,] RES;
 			ResultNet rslt;
 
@@ -253,8 +253,8 @@ namespace ELVOLIN
 
 					_WriteCurrent = modMain.RIAHDW.WriteCurrent;
 					QPSSplitLib.clsHardware _with11 = modMain.QSplitHDW;
-					float OldFieldAngle = 0;
-					_with11.GetFieldAngle(ref old_Field, ref OldFieldAngle);
+					float old_Field = 0;
+					_with11.GetFieldAngle(ref OldFieldAngle, ref old_Field);
 					hardwareSaved = true;
 					QPSSplitLib.clsHardware _with12 = modMain.QSplitHDW;
 					float argField1 = FieldAngle;
@@ -357,8 +357,8 @@ namespace ELVOLIN
 						_with14.SetField(ref tempRefParam7);
 						modMain.RIAHDW.WriteCurrent = _WriteCurrent;
 						QPSSplitLib.clsHardware _with15 = modMain.QSplitHDW;
-						float OldFieldAngle1 = 0;
-						_with15.SetFieldAngle(ref old_Field, ref OldFieldAngle1);
+						float zeroField = 0;
+						_with15.SetFieldAngle(ref OldFieldAngle, ref zeroField);
 					}
 					Quasi97.clsStress _with22 = PreConditioning;
 					short argNCA2 = 2;
