@@ -188,7 +188,7 @@ namespace ELVOLIN
 				}
 
 				CStopWatchMM StopWatch = new CStopWatchMM();
-				float _WriteCurrent = 0;
+				float savedWriteCurrent = 0;
 				bool hardwareSaved = false;
 				try
 				{
@@ -205,7 +205,7 @@ namespace ELVOLIN
 
 					modMain.qst.GetMainModNew.PreHeatTimerJoin();
 
-					float _LSATOffset = LSATOffset;
+					float lsatOffset = LSATOffset;
 					ClearResults();
 					modMain.qst.Hardware.SensorsEnabled = false;
                     string _Message = "Running " + TestID;
@@ -251,7 +251,7 @@ namespace ELVOLIN
 					short argCompType5 = 1;
 					_with10.AddResult(myNV.IndDelta, "0", ref argCompType5, false);
 
-					_WriteCurrent = modMain.RIAHDW.WriteCurrent;
+					savedWriteCurrent = modMain.RIAHDW.WriteCurrent;
 					QPSSplitLib.clsHardware _with11 = modMain.QSplitHDW;
 					float old_Field = 0;
 					_with11.GetFieldAngle(ref OldFieldAngle, ref old_Field);
@@ -276,7 +276,7 @@ namespace ELVOLIN
 						float _tRes = 0;
 						for (iX = 0; iX <= Information.UBound(_Res, 1); iX++)
 						{
-							_tRes += _Res[iX] - _LSATOffset;
+							_tRes += _Res[iX] - lsatOffset;
 						}
 
 						DataRow _DRow = rslt.Data.Rows.Add(Ridx, _tRes / Averages);
@@ -287,7 +287,7 @@ namespace ELVOLIN
 						_tRes = 0;
 						for (iX = 0; iX <= Information.UBound(_Res, 1); iX++)
 						{
-							_tRes += _Res[iX] - _LSATOffset;
+							_tRes += _Res[iX] - lsatOffset;
 						}
 						_DRow[2] = _tRes / Averages;
 						_DRow[3] = Conversions.ToSingle(_DRow[1]) - Conversions.ToSingle(_DRow[2]);
@@ -355,7 +355,7 @@ namespace ELVOLIN
 						QPSSplitLib.clsHardware _with14 = modMain.QSplitHDW;
 						float tempRefParam7 = 0;
 						_with14.SetField(ref tempRefParam7);
-						modMain.RIAHDW.WriteCurrent = _WriteCurrent;
+						modMain.RIAHDW.WriteCurrent = savedWriteCurrent;
 						QPSSplitLib.clsHardware _with15 = modMain.QSplitHDW;
 						float zeroField = 0;
 						_with15.SetFieldAngle(ref OldFieldAngle, ref zeroField);
