@@ -228,7 +228,7 @@ namespace ELVOLIN
 
 				//-------------reset the info and results grids
 				DisplayInfo();
-				DisplayResults((int[])null);
+				DisplayResults(null);
 			}
 		}
 	}
