@@ -42,8 +42,8 @@ namespace ELVOLIN
 		private void cmdChartControl_Click(object eventSender, EventArgs eventArgs)
 		{
 			Pesgo chart = grfdata;
-			ChartOptions tempRefParam = ownertest.TestChartOptions;
-			UTILS.ShowChartScaleMenu(ref chart, ref tempRefParam);
+			ChartOptions chartOptions = ownertest.TestChartOptions;
+			UTILS.ShowChartScaleMenu(ref chart, ref chartOptions);
 			grfdata = chart;
 
 			cmdChartControl.Checked = ownertest.TestChartOptions.xon || ownertest.TestChartOptions.yon;
