@@ -19,9 +19,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float functionReturnValue = default(float);
-				functionReturnValue = mvarWriteCurrent;
-				return functionReturnValue;
+				return mvarWriteCurrent;
 			}
 			set
 			{
@@ -37,9 +35,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float functionReturnValue = default(float);
-				functionReturnValue = mvarField;
-				return functionReturnValue;
+				return mvarField;
 			}
 			set
 			{
@@ -56,9 +52,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float functionReturnValue = default(float);
-				functionReturnValue = mvarFieldAngle;
-				return functionReturnValue;
+				return mvarFieldAngle;
 			}
 			set
 			{
@@ -75,9 +69,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float functionReturnValue = default(float);
-				functionReturnValue = mvarFrequencyFrom;
-				return functionReturnValue;
+				return mvarFrequencyFrom;
 			}
 			set
 			{
@@ -90,9 +82,7 @@ namespace ELVOLIN
 		{
 			get
 			{
-				float functionReturnValue = default(float);
-				functionReturnValue = mvarFrequencyTo;
-				return functionReturnValue;
+				return mvarFrequencyTo;
 			}
 			set
 			{
@@ -116,24 +106,20 @@ namespace ELVOLIN
 
 		public bool ValidateTestParameters()
 		{
-			bool functionReturnValue = false;
 			Field = Field;
 			FieldAngle = FieldAngle;
 			WriteCurrent = WriteCurrent;
 			Averages = Averages;
 			FrequencyFrom = FrequencyFrom;
 			FrequencyTo = FrequencyTo;
-			functionReturnValue = true;
-			return functionReturnValue;
+			return true;
 		}
 
 		public short Averages
 		{
 			get
 			{
-				short functionReturnValue = default(short);
-				functionReturnValue = mvarAverages;
-				return functionReturnValue;
+				return mvarAverages;
 			}
 			set
 			{
@@ -589,8 +575,7 @@ namespace ELVOLIN
 			{
 				//available features:
 				{
-                    uint returnFV = 0x1 + 0x10 + 0x20;
-                    return returnFV;
+                    return 0x1 + 0x10 + 0x20;
 				}
 			}
 		}
