@@ -277,8 +277,6 @@ namespace ELVOLIN
 
 		public bool ValidateTestParameters()
 		{
-			bool ratc = false;
-
 			FieldFrom = FieldFrom;
 			FieldTo = FieldTo;
 			FieldInc = FieldInc;
@@ -290,8 +288,7 @@ namespace ELVOLIN
 			WriteDiscrete = WriteDiscrete;
 			WriteDiscreteString = WriteDiscreteString;
 
-			ratc = true;
-			return ratc;
+			return true;
 		}
 
 
