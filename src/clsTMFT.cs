@@ -86,15 +86,13 @@ namespace ELVOLIN
 
         public bool ValidateTestParameters()
         {
-            bool ValidateTestParametersRet = default(bool);
             Field = Field;
             FieldAngle = FieldAngle;
             WriteCurrent = WriteCurrent;
             Averages = Averages;
             FrequencyFrom = FrequencyFrom;
             FrequencyTo = FrequencyTo;
-            ValidateTestParametersRet = true;
-            return ValidateTestParametersRet;
+            return true;
         }
 
         public override void RunTest()
