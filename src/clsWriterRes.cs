@@ -366,7 +366,7 @@ namespace ELVOLIN
                     preVarWriteCurrent = false;
                 }
 
-                RaiseNewDataAvailable(colResults.Count, (short)1);
+                RaiseNewDataAvailable(colResults.Count, 1);
 				
                 short resultIndex = 1;
                 rsl.AddResult(this.mynV.Res, 0, ref resultIndex, true);
@@ -379,7 +379,7 @@ namespace ELVOLIN
             Grading gd = modMain.qst.GradingParameters;
 
             Quasi97.clsQSTTestNET thisTest = this;
-            gd.GradeTestNet(ref thisTest, (short)0);
+            gd.GradeTestNet(ref thisTest, 0);
 				// let results class calculate rel error, etc.
             thisTest = this;
             rsl.AddInfo(ref thisTest, s.ElapsedTimems() / 1000.0f, ref modMain.qst.QuasiParameters.CurInfo);
@@ -392,7 +392,7 @@ namespace ELVOLIN
                 if (!modMain.qst.QuasiParameters.ProductionMode)
                 {
                     object logTest = this;
-                    modMain.qst.QuasiParameters.LogResults(ref logTest, (short)1, (short)1, (short)1, true);
+                    modMain.qst.QuasiParameters.LogResults(ref logTest, 1, 1, 1, true);
                 }
             }
 			}
