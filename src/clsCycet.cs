@@ -407,7 +407,7 @@ namespace ELVOLIN
 				tbl2 = LSATFTest.colResults[0].Data;
 
 				dummy = modMain.FindMarkers(ref mvarCritField, ref tbl2);
-				LSATITest.Field = (float)dummy[0];
+				LSATITest.Field = dummy[0];
 
 				LSATITest.ClearResults();
 				LSATITest.RunTest();
@@ -768,7 +768,7 @@ namespace ELVOLIN
 		public override void GetSeriesColor(int Ridx, int dataColIDX, ref System.Drawing.Color cl, ref int LineType) // Ridx is one-based test-relative index
 		{
 			LineType = 9;
-			cl = modMain.VividColors[(int)((Ridx - 1) % modMain.VividColors.Length)];
+			cl = modMain.VividColors[(Ridx - 1) % modMain.VividColors.Length];
 		}
 	}
 
