@@ -92,7 +92,7 @@ namespace ELVOLIN
                 ownertest.RestoreParameters();
 
                 txtAverages.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.Averages);
-                cmbGraph.SelectedIndex = (int)ownertest.GraphDomain;
+                cmbGraph.SelectedIndex = ownertest.GraphDomain;
 
                 txtFieldFrom.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FieldFrom);
                 txtFieldTo.Text = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(ownertest.FieldTo);
