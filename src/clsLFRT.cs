@@ -371,7 +371,7 @@ namespace ELVOLIN
 					mvarFrequencyFrom = Convert.ToSingle(SetupRecord["FrequencyFrom"]);
 					mvarFrequencyTo = Convert.ToSingle(SetupRecord["FrequencyTo"]);
 				}
-				PreConditioning.RestoreParameters(TestID, (short)Setup);
+				PreConditioning.RestoreParameters(TestID, Setup);
 				{
 					var withBlock18 = TestChartOptions;
 					string argPageID = TestID;
@@ -522,7 +522,7 @@ namespace ELVOLIN
 			{
 				return;
 			}
-			if (((object)PreConditioning != null) && (PreConditioning != null))
+			if (PreConditioning != null)
 			{
 				PreConditioning.DeleteStressFromDB();
 			}
