@@ -254,7 +254,7 @@ namespace ELVOLIN
 		public override void RunTest()
 		{
 			
-			Quasi97.ResultNet rsl = default(Quasi97.ResultNet);
+			Quasi97.ResultNet rsl;
 			
 			float preVarField = 0;
             bool preVarWriteCurrent = false;
