@@ -98,12 +98,12 @@ namespace ELVOLIN
         public override void RunTest()
         {
             short n;
-            float SatLeft = default(float), SatRight = default(float);
+            float SatLeft, SatRight;
             CStopWatchMM stopwatch = new CStopWatchMM();
             ResultNet CurRes;
 
             float ThermalOffset;
-            float[] SatPos = null;
+            float[] SatPos;
             var _with1 = modMain.qst;
 
             if (_with1.QuasiParameters.CurrentHead == -1)
@@ -130,8 +130,8 @@ namespace ELVOLIN
                 if (!ValidateTestParameters())
                     return;
 
-                DataColumnCollection Col = default(DataColumnCollection);
-                object TMID = 0;
+                DataColumnCollection Col;
+                object TMID;
                 float angle = 0, dummy = 0;
                 float OldWriteCurrent = 0, argField = 0;
                 bool saved = false;
