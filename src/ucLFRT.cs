@@ -536,8 +536,7 @@ namespace ELVOLIN
 				grfdata.PeString.MainTitle = ownertest.UserName + " - Inductance Frequency Rolloff Test";
 				grfdata.Invalidate();
 			} catch (Exception ex) {
-				var ex1 = ex;
-				modMain.ExceptionHandler(ex1, ErrModID, "form_activate");
+				modMain.ExceptionHandler(ex, ErrModID, "form_activate");
 			}
 		}
 		
@@ -566,8 +565,7 @@ namespace ELVOLIN
 				myActivate();
 				this.Activate = myActivate;
 			} catch (Exception ex) {
-				var ex1 = ex;
-				modMain.ExceptionHandler(ex1, ErrModID, "form_load");
+				modMain.ExceptionHandler(ex, ErrModID, "form_load");
 			}
 		}
 		
@@ -651,8 +649,7 @@ namespace ELVOLIN
 				Quasi97.clsQSTTestNET.RefreshStatColumns(ref statsGrid, ownertest.StatsToHide);
 				this.grdStats = statsGrid;
 			} catch (Exception ex) {
-				var ex1 = ex;
-				modMain.ExceptionHandler(ex1, ErrModID, "RunTimeInit");
+				modMain.ExceptionHandler(ex, ErrModID, "RunTimeInit");
 			}
 		}
 	}
