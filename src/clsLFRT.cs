@@ -189,10 +189,9 @@ namespace ELVOLIN
 					short argSetup = -1;
 					withBlock.InitTest(ref argTestID, ref argSetup);
 					string argTestID1 = TestID;
-					ref short argTstup = ref Setup;
 					string argValue = "";
 					object argVr = 0;
-					withBlock.GetAdaptParam(ref argTestID1, ref argTstup, ref argValue, ref argVr);
+					withBlock.GetAdaptParam(ref argTestID1, ref Setup, ref argValue, ref argVr);
 				}
 				modMain.qst.GetMainModNew.PreHeatTimerJoin();
 
@@ -221,15 +220,13 @@ namespace ELVOLIN
 				{
 					var withBlock2 = modMain.qst.Normalization;
 					string argTestID2 = TestID;
-					ref short argTstup1 = ref Setup;
 					string argValue1 = "";
-					withBlock2.AddResultforRecordNET(ref argTestID2, ref argTstup1, ref argValue1, ref r);
+					withBlock2.AddResultforRecordNET(ref argTestID2, ref Setup, ref argValue1, ref r);
 					r.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 				}
 
 				short intTiltMode = 1;
-				string strValue = "";
-                r.AddResult(mynv.posTilt, strValue, ref intTiltMode, false);
+                r.AddResult(mynv.posTilt, "", ref intTiltMode, false);
                 {
                     var withBlock3 = PreConditioning;
 					short argnum1 = 3;
@@ -380,14 +377,13 @@ namespace ELVOLIN
 				{
 					var withBlock19 = modMain.qst.Normalization;
 					string argTestID = TestID;
-					ref short argTstup = ref Setup;
 					string argKey = modMain.myParams.LSATOffs;
 					string argValue = Convert.ToString(0);
 					string argVariableName = modMain.GLSATest.RegisteredAdaptiveVariableName;
 					bool argAdaptEnabled = false;
 					string argUnits = "";
 					string argDescription = "";
-					withBlock19.RegisterDependentParams(ref argTestID, ref argTstup, argKey, ref argValue, ref argVariableName, ref argAdaptEnabled, ref argUnits, ref argDescription);
+					withBlock19.RegisterDependentParams(ref argTestID, ref Setup, argKey, ref argValue, ref argVariableName, ref argAdaptEnabled, ref argUnits, ref argDescription);
 				}
 			}
 			catch (Exception excep)
