@@ -265,7 +265,7 @@ namespace ELVOLIN
 		[DebuggerNonUserCode()]
 		public ucLFRT() : base()
 		{
-			this.Disposed += frmCycet_Disposed;
+			this.Disposed += frmLFRT_Disposed;
 			this.Load += frmLFRT_Load;
 			InitializeComponent();
 		}
@@ -569,7 +569,7 @@ namespace ELVOLIN
 			}
 		}
 		
-		private void frmCycet_Disposed(object sender, System.EventArgs e)
+		private void frmLFRT_Disposed(object sender, System.EventArgs e)
 		{
 			if (ownertest != null) {
 				ownertest.StoreParameters();
