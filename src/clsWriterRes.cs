@@ -256,8 +256,8 @@ namespace ELVOLIN
 			
 			Quasi97.ResultNet rsl;
 			
-			float preVarField = 0;
-            bool preVarWriteCurrent = false;
+			float oldWriteCurrent = 0;
+            bool writeCurrentSaved = false;
 			
             float loc_field = 0;
 			
@@ -329,8 +329,8 @@ namespace ELVOLIN
 				
                 if (!NoSetParam)
                 {
-                    preVarField = modMain.RIAHDW.WriteCurrent;
-                    preVarWriteCurrent = true;
+                    oldWriteCurrent = modMain.RIAHDW.WriteCurrent;
+                    writeCurrentSaved = true;
                     modMain.RIAHDW.WriteCurrent = this.WriteCurrent;
                     if (modMain.QSplitHDW != null)
                     {
@@ -362,8 +362,8 @@ namespace ELVOLIN
                         modMain.QSplitHDW.SetField(ref loc_field);
                         modMain.qst.SystemParameters.DefaultField = loc_field;
                     }
-                    modMain.RIAHDW.WriteCurrent = preVarField ;
-                    preVarWriteCurrent = false;
+                    modMain.RIAHDW.WriteCurrent = oldWriteCurrent ;
+                    writeCurrentSaved = false;
                 }
 
                 RaiseNewDataAvailable(colResults.Count, 1);
@@ -404,9 +404,9 @@ namespace ELVOLIN
 			finally
 			{
 				// restore previous settings this only happens when the test is aborted
-                if (NoSetParam == false &  preVarWriteCurrent)
+                if (NoSetParam == false &  writeCurrentSaved)
                 {
-                    modMain.RIAHDW.WriteCurrent = preVarField; 
+                    modMain.RIAHDW.WriteCurrent = oldWriteCurrent; 
                 }
 				
                 short finalStage = 2;
