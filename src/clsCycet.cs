@@ -299,7 +299,7 @@ namespace ELVOLIN
 			float[] dummy, dummy2;
 			int incol;
 			short i;
-			int inc1, inc2;
+			int inc1;
 			Quasi97.ResultNet res;
 			CStopWatchMM watch = new CStopWatchMM();
 
