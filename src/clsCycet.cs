@@ -296,10 +296,10 @@ namespace ELVOLIN
 		{
 			DataTable tbl1, tbl2;
 			DataRow row, row1;
-			float[] dummy, dummy2;
-			int incol;
+			float[] critFields, critBiases;
+			int fieldCol;
 			short i;
-			int inc1;
+			int writeCol;
 			Quasi97.ResultNet res;
 			CStopWatchMM watch = new CStopWatchMM();
 
@@ -346,8 +346,8 @@ namespace ELVOLIN
 					columns.Add("Inductance rH I_sw", typeof(float));
 					columns.Add("Field Oe", typeof(float));
 					columns.Add("Inductance rH H_sw", typeof(float));
-					inc1 = 0;
-					incol = 2;
+					writeCol = 0;
+					fieldCol = 2;
 				}
 				else
 				{
@@ -355,8 +355,8 @@ namespace ELVOLIN
 					columns.Add("Inductance rH H_sw", typeof(float));
 					columns.Add("Write Current mA", typeof(float));
 					columns.Add("Inductance rH I_sw", typeof(float));
-					incol = 0;
-					inc1 = 2;
+					fieldCol = 0;
+					writeCol = 2;
 				}
 				columns = null;
 				string testName = TestID;
@@ -406,8 +406,8 @@ namespace ELVOLIN
 				LSATFTest.RunTest();
 				tbl2 = LSATFTest.colResults[0].Data;
 
-				dummy = modMain.FindMarkers(ref mvarCritField, ref tbl2);
-				LSATITest.Field = dummy[0];
+				critFields = modMain.FindMarkers(ref mvarCritField, ref tbl2);
+				LSATITest.Field = critFields[0];
 
 				LSATITest.ClearResults();
 				LSATITest.RunTest();
@@ -417,24 +417,24 @@ namespace ELVOLIN
 				for (i = 0; i <= (short)(tbl1.Rows.Count - 1); i++)
 				{
 					row = res.Data.Rows.Add();
-					row[inc1] = tbl1.Rows[i][0];
-					row[(inc1 + 1)] = tbl1.Rows[i][1];
-					row[incol] = DefaultXValue;
-					row[(incol + 1)] = DefaultYValue;
+					row[writeCol] = tbl1.Rows[i][0];
+					row[(writeCol + 1)] = tbl1.Rows[i][1];
+					row[fieldCol] = DefaultXValue;
+					row[(fieldCol + 1)] = DefaultYValue;
 				}
-				dummy2 = modMain.FindMarkers(ref mvarCritBias, ref tbl1);
+				critBiases = modMain.FindMarkers(ref mvarCritBias, ref tbl1);
 				for (i = 0; i <= (short)(tbl2.Rows.Count - 1); i++)
 				{
 					if (i >= res.Data.Rows.Count)
 					{
 						row1 = res.Data.Rows.Add();
-						row1[inc1] = DefaultXValue;
-						row1[(inc1 + 1)] = DefaultYValue;
+						row1[writeCol] = DefaultXValue;
+						row1[(writeCol + 1)] = DefaultYValue;
 					}
 					else
 						row1 = res.Data.Rows[i];
-					row1[incol] = tbl2.Rows[i][0];
-					row1[(incol + 1)] = tbl2.Rows[i][1];
+					row1[fieldCol] = tbl2.Rows[i][0];
+					row1[(fieldCol + 1)] = tbl2.Rows[i][1];
 				}
 
 
@@ -442,19 +442,19 @@ namespace ELVOLIN
 				res.DataValueToIgnore = DefaultYValue;
 
 				// statistics
-				int statColumn = inc1 + 1;
+				int statColumn = writeCol + 1;
 				res.CalcStats("Data", ref statColumn);
 
 				RaiseNewDataAvailable(colResults.Count);
-				for (i = 0; i <= (short)Information.UBound(dummy, 1); i++)
+				for (i = 0; i <= (short)Information.UBound(critFields, 1); i++)
 				{
 					resultIndex = 1;
-					res.AddResult("Critical Field " + (i + 1), dummy[i], ref resultIndex, false);
+					res.AddResult("Critical Field " + (i + 1), critFields[i], ref resultIndex, false);
 				}
-				for (i = 0; i <= (short)Information.UBound(dummy2, 1); i++)
+				for (i = 0; i <= (short)Information.UBound(critBiases, 1); i++)
 				{
 					resultIndex = 1;
-					res.AddResult("Critical Bias " + (i + 1), dummy2[i], ref resultIndex, false);
+					res.AddResult("Critical Bias " + (i + 1), critBiases[i], ref resultIndex, false);
 				}
 
 				testName = TestID;
