@@ -225,8 +225,8 @@ namespace ELVOLIN
 					r.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 				}
 
-				short intTiltMode = 1;
-                r.AddResult(mynv.posTilt, "", ref intTiltMode, false);
+				short resultIndex = 1;
+                r.AddResult(mynv.posTilt, "", ref resultIndex, false);
                 {
                     var withBlock3 = PreConditioning;
 					short argnum1 = 3;
@@ -481,8 +481,8 @@ namespace ELVOLIN
                 TestChartOptions.GoodXIncrement = 5f;
                 TestChartOptions.GoodYIncrement = 10f;
 
-                object aa = mynv;
-				RegisterResults( ref aa);
+                object resultNames = mynv;
+				RegisterResults( ref resultNames);
 				{
 					var withBlock39 = colParameters;
 					object owner = this;
