@@ -131,7 +131,7 @@ namespace ELVOLIN
                     return;
 
                 DataColumnCollection Col;
-                object TMID;
+                object adaptValue;
                 float angle = 0, dummy = 0;
                 float OldWriteCurrent = 0, argField = 0;
                 bool saved = false;
@@ -154,8 +154,8 @@ namespace ELVOLIN
                     _with4.InitTest(ref argTestID, ref argTrys);
                     argTestID = TestID;
                     string argParamName = "";
-                    TMID = 0;
-                    modMain.qst.Normalization.GetAdaptParam(ref argTestID, ref Setup, ref argParamName, ref TMID);
+                    adaptValue = 0;
+                    modMain.qst.Normalization.GetAdaptParam(ref argTestID, ref Setup, ref argParamName, ref adaptValue);
 
                     modMain.qst.GetMainModNew.PreHeatTimerJoin();
 
