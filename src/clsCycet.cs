@@ -376,7 +376,7 @@ namespace ELVOLIN
 				string statusText = "Running " + TestID;
 				UTILS.SetStatusMessage(ref statusText);
 				watch.Reset();
-				stage = 1;
+				stage = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 				PreConditioning.RunStress(ref stage);
 
 				// initialize display variables
@@ -387,7 +387,7 @@ namespace ELVOLIN
 				short resultIndex = 1;
 				res.AddResult(myNV.RelInd, "", ref resultIndex, false);
 
-				stage = 3;
+				stage = (short)HDWLib.STRESSACTION.NoChange;
 				PreConditioning.RunStress(ref stage);
 
 				float offs = LSATOffset;
@@ -489,7 +489,7 @@ namespace ELVOLIN
 			}
 			finally
 			{
-				stage = 2;
+				stage = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 				PreConditioning.RunStress(ref stage);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}

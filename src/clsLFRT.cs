@@ -210,7 +210,7 @@ namespace ELVOLIN
 				myStopWatch.Reset();
                 {
 					var withBlock1 = PreConditioning;
-					short argnum = 1;
+					short argnum = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 					withBlock1.RunStress(ref argnum);
 				}
 
@@ -229,7 +229,7 @@ namespace ELVOLIN
                 r.AddResult(mynv.posTilt, "", ref resultIndex, false);
                 {
                     var withBlock3 = PreConditioning;
-					short argnum1 = 3;
+					short argnum1 = (short)HDWLib.STRESSACTION.NoChange;
 					withBlock3.RunStress(ref argnum1);
 				}
 
@@ -325,7 +325,7 @@ namespace ELVOLIN
 				}
 				{
 					var withBlock7 = PreConditioning;
-					short argnum2 = 2;
+					short argnum2 = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 					withBlock7.RunStress(ref argnum2);
 				}
 

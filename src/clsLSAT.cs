@@ -195,14 +195,14 @@ namespace ELVOLIN
                 string argStatus = "Running " + TestID;
                 UTILS.SetStatusMessage(ref argStatus);
                 t.Reset();
-                short argStep = 1;
+                short argStep = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
                 PreConditioning.RunStress(ref argStep);
                 short argResultIdx = 1;
                 R.AddResult(myNV.Ind, 0, ref argResultIdx);
                 colResults.Insert(0, R);
                 R.AddParameters(colParameters);
                 R.AddStressParameters(ref PreConditioning, PreConditioning.ID);
-                argStep = 3;
+                argStep = (short)HDWLib.STRESSACTION.NoChange;
                 PreConditioning.RunStress(ref argStep);
 
                 // setup for measurement
@@ -295,7 +295,7 @@ namespace ELVOLIN
                     modMain.QSplitHDW.SetFieldAngle(ref FieldAngWas, ref FieldMagWas);
                 }
 
-                short argEndStep = 2;
+                short argEndStep = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
                 PreConditioning.RunStress(ref argEndStep);
                 modMain.qst.Hardware.SensorsEnabled = true;
             }

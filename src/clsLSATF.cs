@@ -199,12 +199,12 @@ namespace ELVOLIN
 				text = "Running " + TestID;
 				UTILS.SetStatusMessage(ref text);
 				sw.Reset();
-				arg = 1;
+				arg = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 				PreConditioning.RunStress(ref arg);
 				cres.AddParameters(colParameters);
 				cres.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 
-				arg = 3;
+				arg = (short)HDWLib.STRESSACTION.NoChange;
 				PreConditioning.RunStress(ref arg);
 
 				// -- dual channel enhancement
@@ -352,7 +352,7 @@ namespace ELVOLIN
 						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, field);
 					}
 				}
-				arg = 2;
+				arg = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 				PreConditioning.RunStress(ref arg);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}

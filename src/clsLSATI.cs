@@ -322,11 +322,11 @@ namespace ELVOLIN
 						string status = "Running " + TestID;
 						UTILS.SetStatusMessage(ref status);
 						stopWatch.Reset();
-						short stressStage = 1;
+						short stressStage = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 						PreConditioning.RunStress(ref stressStage);
 						ResultNET.AddParameters(colParameters);
 						ResultNET.AddStressParameters(ref PreConditioning, PreConditioning.ID);
-						stressStage = 3;
+						stressStage = (short)HDWLib.STRESSACTION.NoChange;
 						PreConditioning.RunStress(ref stressStage);
 						List<float> writeCurrents = new List<float>();
 						short direction = 0;
@@ -509,7 +509,7 @@ namespace ELVOLIN
 								modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0f);
 							}
 						}
-						short finalStage = 2;
+						short finalStage = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 						PreConditioning.RunStress(ref finalStage);
 						modMain.qst.Hardware.SensorsEnabled = true;
 					}

@@ -341,7 +341,7 @@ namespace ELVOLIN
 				modMain.qst.Hardware.SensorsEnabled = false;
 				myWatch.Reset();
 
-				short stressFunc = 1;
+				short stressFunc = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 				PreConditioning.RunStress(ref stressFunc);
 
 
@@ -363,7 +363,7 @@ namespace ELVOLIN
 				string statusText = "Running " + TestID;
 				UTILS.SetStatusMessage(ref statusText);
 
-				stressFunc = 3;
+				stressFunc = (short)HDWLib.STRESSACTION.NoChange;
 				PreConditioning.RunStress(ref stressFunc);
 
 
@@ -593,7 +593,7 @@ namespace ELVOLIN
 						modMain.qst.QSTHardware.SetField(modMain.qst.QSTHardware.FieldChannel, 0);
 					}
 				}
-				short stressFinish = 2;
+				short stressFinish = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 				PreConditioning.RunStress(ref stressFinish);
 				modMain.qst.Hardware.SensorsEnabled = true;
 			}

@@ -168,14 +168,14 @@ namespace ELVOLIN
                     string argStatus = "Running " + TestID;
                     UTILS.SetStatusMessage(ref argStatus);
                     stopwatch.Reset();
-                    short argStressSetup = 1;
+                    short argStressSetup = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
                     PreConditioning.RunStress(ref argStressSetup);
 
                     colResults.Insert(0, CurRes);
                     CurRes.AddParameters(colParameters);
                     CurRes.AddStressParameters(ref PreConditioning, PreConditioning.ID);
 
-                    argStressSetup = 3;
+                    argStressSetup = (short)HDWLib.STRESSACTION.NoChange;
                     PreConditioning.RunStress(ref argStressSetup);
 
                     short argFlag = 1;
@@ -270,7 +270,7 @@ namespace ELVOLIN
                         dummy = 0;
                         modMain.QSplitHDW.SetFieldAngle(ref angle, ref dummy);
                     }
-                    short argRestoreSetup = 2;
+                    short argRestoreSetup = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
                     PreConditioning.RunStress(ref argRestoreSetup);
                     modMain.qst.Hardware.SensorsEnabled = true;
                 }

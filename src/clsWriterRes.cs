@@ -317,14 +317,14 @@ namespace ELVOLIN
 				UTILS.SetStatusMessage(ref statusMessage);
 				s.Reset();
 
-                short stressStage = 1;
+                short stressStage = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
                 this.PreConditioning.RunStress(ref stressStage);
 
                 this.colResults.Insert(0, rsl);
                 rsl.AddParameters(colParameters);
                 rsl.AddStressParameters(ref this.PreConditioning, this.PreConditioning.ID);
 
-                stressStage = 3;
+                stressStage = (short)HDWLib.STRESSACTION.NoChange;
                 this.PreConditioning.RunStress(ref stressStage);
 				
                 if (!NoSetParam)
@@ -409,7 +409,7 @@ namespace ELVOLIN
                     modMain.RIAHDW.WriteCurrent = oldWriteCurrent; 
                 }
 				
-                short finalStage = 2;
+                short finalStage = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
                 this.PreConditioning.RunStress(ref finalStage);
 				
 				modMain.qst.Hardware.SensorsEnabled = true;

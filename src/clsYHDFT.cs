@@ -207,7 +207,7 @@ namespace ELVOLIN
                UTILS.SetStatusMessage(ref statusMessage);
                SW.Reset();
 
-               stepArg = 1;
+               stepArg = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
                PreConditioning.RunStress(ref stepArg);
                colResults.Insert(0, Ans);
                Ans.AddParameters(colParameters);
@@ -226,7 +226,7 @@ namespace ELVOLIN
                stepArg = 1;
                Ans.AddResult(myNV.IndDelta, "0", ref stepArg, false);
 
-               stepArg = 3;
+               stepArg = (short)HDWLib.STRESSACTION.NoChange;
                PreConditioning.RunStress(ref stepArg);
 
                savedWriteCurrent = modMain.RIAHDW.WriteCurrent;
@@ -338,7 +338,7 @@ namespace ELVOLIN
 
                    modMain.RIAHDW.WriteCurrent = savedWriteCurrent;
                }
-               short finalStep = 2;
+               short finalStep = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
                PreConditioning.RunStress(ref finalStep);
                modMain.qst.Hardware.SensorsEnabled = true;
            }

@@ -213,7 +213,7 @@ namespace ELVOLIN
 					StopWatch.Reset();
 					//Stressing The Sample
 					Quasi97.clsStress stress = PreConditioning;
-					short argNCA = 1;
+					short argNCA = (short)HDWLib.STRESSACTION.PreConditionStressOnly;
 					stress.RunStress(ref argNCA);
 					//end of stressing
 					colResults.Insert(0, rslt);
@@ -231,7 +231,7 @@ namespace ELVOLIN
 					short argCompType2 = 1;
 					_with5.AddResult(myNV.IndDelta, "", ref argCompType2, false);
 					Quasi97.clsStress _with6 = PreConditioning;
-					short argNCA1 = 3;
+					short argNCA1 = (short)HDWLib.STRESSACTION.NoChange;
 					_with6.RunStress(ref argNCA1);
 
 					DataColumnCollection _with7 = rslt.Data.Columns;
@@ -361,7 +361,7 @@ namespace ELVOLIN
 						_with15.SetFieldAngle(ref OldFieldAngle, ref zeroField);
 					}
 					Quasi97.clsStress _with22 = PreConditioning;
-					short argNCA2 = 2;
+					short argNCA2 = (short)HDWLib.STRESSACTION.PostConditionFieldOnOnly;
 					_with22.RunStress(ref argNCA2);
 					modMain.qst.Hardware.SensorsEnabled = true;
 				}
