@@ -237,8 +237,8 @@ namespace ELVOLIN
 
 				if (modMain.FSBPresent)
 				{
-					float tempref_FieldAngle = 0f;
-					modMain.QSplitHDW.GetFieldAngle(ref SavefieldAngle, ref tempref_FieldAngle);
+					float tempref_Amplitude1 = 0f;
+					modMain.QSplitHDW.GetFieldAngle(ref SavefieldAngle, ref tempref_Amplitude1);
 				}
 
 				SaveWriteCurrent = modMain.RIAHDW.WriteCurrent;
